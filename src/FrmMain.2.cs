@@ -1,12 +1,10 @@
 using CCWin;
-using CSkin;
 using Common;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using ProgramTool.BLL;
 using ProgramTool.Forms;
 using ProgramTool.Models;
-using ProgramTool.Models.OffLineProgram;
 using System;
 using System.Drawing;
 using System.IO;
@@ -592,9 +590,9 @@ namespace ProgramTool
 
                 // Which device must be online depends on the run mode: the power driver itself, or
                 // the offline programmer.
-                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceInfo.Mode.PowerDriver)
+                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != ProgramDeviceInfo.Status.Online)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
                         return;
@@ -602,7 +600,7 @@ namespace ProgramTool
                 }
                 else
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != ProgramDeviceInfo.Status.Online)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
                         return;
@@ -611,7 +609,7 @@ namespace ProgramTool
 
                 // The read runs on a worker thread behind a progress display. The handler is
                 // reattached as soon as that call returns.
-                ThreadRun.ShowProcessing((string)Global.GlobalLanguageHashtable["msgReading".ToLower()], this, new ParameterizedThreadStart(StartRead), null); return;
+                ThreadRun.ShowProcessing((string)Global.GlobalLanguageHashtable["msgReading".ToLower()], this, new ParameterizedThreadStart(OffLine_CreateData), null); return;
             }
             catch (Exception ex)
             {

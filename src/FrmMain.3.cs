@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Controls;
 using System.Threading;
 
 using CCWin;
@@ -16,7 +15,6 @@ using ProgramTool.Forms;
 using System.Diagnostics;
 
 using ProgramTool.Models;
-using ProgramTool.Relize;
 using Sunny.UI;
 using System.IO;
 
@@ -127,9 +125,9 @@ namespace ProgramTool
         {
             try
             {
-                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == EnumMachineRunMode.OnLineMode)
+                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != EnumPowerDriverStatus.Normal)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show(Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()].ToString());
                         return;
@@ -137,7 +135,7 @@ namespace ProgramTool
                 }
                 else
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != EnumOffLineProgramStatus.Normal)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show(Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()].ToString());
                         return;
@@ -153,7 +151,7 @@ namespace ProgramTool
                         ProgramDeviceManager.DisableHeartbeat();
                         System.Threading.Thread.Sleep(1000);
                         ResponseResult ResponseResult = new ResponseResult();
-                        if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == EnumMachineRunMode.OnLineMode)
+                        if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                         {
                             // The current parameters are saved before any read in online mode.
                             SaveProgramParNotClik();
@@ -191,7 +189,7 @@ namespace ProgramTool
                                 FrmOutputCurrent.ShowVccVol(VccRay);
                                 FrmOutputCurrent.ShowVoutVol(VoutRay);
                             }
-                            if (ResponseResult.Code != Response.OK)
+                            if (ResponseResult.Code != RetCode.success)
                             {
                                 MessageBox.Show(ResponseResult.Message);
                                 ProgramDeviceManager.EnableHeartbeat();
@@ -248,9 +246,9 @@ namespace ProgramTool
         {
             try
             {
-                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == EnumMachineRunMode.OnLineMode)
+                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != EnumPowerDriverStatus.Normal)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show(Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()].ToString());
                         return;
@@ -258,7 +256,7 @@ namespace ProgramTool
                 }
                 else
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != EnumOffLineProgramStatus.Normal)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
                     {
                         MessageBox.Show(Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()].ToString());
                         return;
@@ -272,10 +270,10 @@ namespace ProgramTool
                         ProgramDeviceManager.DisableHeartbeat();
                         System.Threading.Thread.Sleep(1000);
                         ResponseResult ResponseResult = new ResponseResult();
-                        if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == EnumMachineRunMode.OnLineMode)
+                        if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                         {
                             ResponseResult = ProgramDeviceManager.Write_RAM_2byte(RegOffset, datain);
-                            if (ResponseResult.Code != Response.OK)
+                            if (ResponseResult.Code != RetCode.success)
                             {
                                 MessageBox.Show(ResponseResult.Message);
                                 ProgramDeviceManager.EnableHeartbeat();
@@ -285,7 +283,7 @@ namespace ProgramTool
                             //提示语
                             common.ShowFlicker = 0;
                             common.Tsec = 100;
-                            if (Global.Language == EnumLanguageSelection.ChineseSimplified.ToString())
+                            if (Global.Language == "ChineseSimplified")
                             {
                                 ShowMassage("提示: 写入成功，调光信息已写入驱动器。", "green", 600);
                             }
@@ -301,7 +299,7 @@ namespace ProgramTool
                             //驱动离线，输入提示语
                             common.ShowFlicker = 0;
                             common.Tsec = 100;
-                            if (Global.Language == EnumLanguageSelection.ChineseSimplified.ToString())
+                            if (Global.Language == "ChineseSimplified")
                             {
                                 ShowMassage("注意: 驱动器离线，写入失败！", "red", 600);
                             }
@@ -452,7 +450,7 @@ namespace ProgramTool
                 // Code is OK and Data[1] echoes the command byte. With the retries below, this
                 // makes up to 61 attempts.
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x96, Massage_1, Frame_1, dargetID, 50);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x96)
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x96)
                 {
                     ShowMassage("提示: 程序已进入引导区等待。。。。。。", "green", 600);
                 }
@@ -461,12 +459,12 @@ namespace ProgramTool
                     for (int i = 0; i < 60; i++)
                     {
                         ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x96, Massage_1, Frame_1, dargetID, 50);
-                        if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x96)
+                        if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x96)
                         {
                             break;
                         }
                     }
-                    if (ResponseResult.Code != Response.OK || ResponseResult.Data[1] != 0x96)
+                    if (ResponseResult.Code != RetCode.success || ResponseResult.Data[1] != 0x96)
                     {
                         ShowMassage("提示: 异常，未能进入引导区 ！退出升级模式", "red", 600);
                         //2023.05.09
@@ -494,14 +492,14 @@ namespace ProgramTool
                     Massage_1[0] = 0x00;
                 }
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9F, Massage_1, Frame_1, dargetID, 1000);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9F && ((ushort)((UInt16)ResponseResult.Data[4] << 8 | ResponseResult.Data[5]) == ProductCode1))
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9F && ((ushort)((UInt16)ResponseResult.Data[4] << 8 | ResponseResult.Data[5]) == ProductCode1))
                 {
                     ShowMassage("提示: 握手正常。。。。。", "green", 600);
                 }
                 else
                 {
                     ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9F, Massage_1, Frame_1, dargetID, 1000);
-                    if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9F && ((ushort)((UInt16)ResponseResult.Data[4] << 8 | ResponseResult.Data[5]) == ProductCode1))
+                    if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9F && ((ushort)((UInt16)ResponseResult.Data[4] << 8 | ResponseResult.Data[5]) == ProductCode1))
                     {
                         ShowMassage("提示: 握手正常。。。。。", "green", 600);
 
@@ -523,7 +521,7 @@ namespace ProgramTool
                 Massage_2[0] = (byte)(writeTE >> 8);
                 Massage_2[1] = (byte)(writeTE);
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9E, Massage_2, Frame_1, dargetID, 600);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9E)
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9E)
                 {
                     ShowMassage("提示: 已完成TE设置", "green", 600);
 
@@ -531,7 +529,7 @@ namespace ProgramTool
                 else
                 {
                     ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9E, Massage_2, Frame_1, dargetID, 600);
-                    if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9E)
+                    if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9E)
                     {
                         ShowMassage("提示: 已完成TE设置", "green", 600);
                     }
@@ -553,7 +551,7 @@ namespace ProgramTool
                 // Command 0x9D returns the boot version in Data[4..5] and the frame length in
                 // Data[6..7]. The frame length sets the packet size for the whole transfer.
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9D, Massage_1, Frame_1, dargetID, 600);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9D)
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9D)
                 {
                     bootVersion = (ResponseResult.Data[4] << 8) | ResponseResult.Data[5];
                     maxpktlen = (ResponseResult.Data[6] << 8) | ResponseResult.Data[7];
@@ -562,7 +560,7 @@ namespace ProgramTool
                 else
                 {
                     ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9D, Massage_1, Frame_1, dargetID, 600);
-                    if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9D)
+                    if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9D)
                     {
                         bootVersion = (ResponseResult.Data[4] << 8) | ResponseResult.Data[5];
                         maxpktlen = (ResponseResult.Data[6] << 8) | ResponseResult.Data[7];
@@ -608,14 +606,14 @@ namespace ProgramTool
                 EraseFlashSpace[2] = (byte)(EraseFlashSpace_int >> 8); ;
                 EraseFlashSpace[3] = (byte)(EraseFlashSpace_int);
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9C, EraseFlashSpace, Frame_1, dargetID, 1000);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9C)
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9C)
                 {
                     ShowMassage("提示: 已完成Flash空间擦除", "green", 600);
                 }
                 else
                 {
                     ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x9C, EraseFlashSpace, Frame_1, dargetID, 1000);
-                    if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x9C)
+                    if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x9C)
                     {
                         ShowMassage("提示: 已完成Flash空间擦除", "green", 600);
                     }
@@ -683,18 +681,18 @@ namespace ProgramTool
                     }
                     int TimeStart = DateTime.Now.Second * 1000 + DateTime.Now.Millisecond;
                     ResponseResult = ProgramDeviceManager.sendBinFileByPage(0x9B, MassageOld2, Frame_1, dargetID, 2500);
-                    if (ResponseResult.Code != Response.OK || ResponseResult.Data[1] != 0x9B)
+                    if (ResponseResult.Code != RetCode.success || ResponseResult.Data[1] != 0x9B)
                     {
                         // common.SerNum is stepped back by one before each resend of the same
                         // frame. A frame gets at most three sends before the download aborts.
                         common.SerNum--;
                         ResponseResult = ProgramDeviceManager.sendBinFileByPage(0x9B, MassageOld2, Frame_1, dargetID, 2500);
 
-                        if (ResponseResult.Code != Response.OK || ResponseResult.Data[1] != 0x9B)
+                        if (ResponseResult.Code != RetCode.success || ResponseResult.Data[1] != 0x9B)
                         {
                             common.SerNum--;
                             ResponseResult = ProgramDeviceManager.sendBinFileByPage(0x9B, MassageOld2, Frame_1, dargetID, 2500);
-                            if (ResponseResult.Code != Response.OK || ResponseResult.Data[1] != 0x9B)
+                            if (ResponseResult.Code != RetCode.success || ResponseResult.Data[1] != 0x9B)
                             {
                                 ShowMassage("提示: 进度" + ((int)Math.Round((((i2 + 1) * maxpktlen) * 100) / (float)data.Length, 2)).ToString() + "%处，重发3次依然无应答，退出固件升级模式!!!", "red", 600);
                                 return false;
@@ -745,14 +743,14 @@ namespace ProgramTool
                 ResponseResult = ProgramDeviceManager.sendBinFileByPage(0x99, MassageOld3, Frame_1, dargetID, 2000);
                 // Verification sends totalsize and packetsize big-endian. It passes only if the
                 // reply echoes 0x99 and its bytes 4-7, read big-endian, equal packetsize.
-                if ((ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x99) && (((ResponseResult.Data[4] << 24) | (ResponseResult.Data[5] << 16) | (ResponseResult.Data[6] << 8) | (ResponseResult.Data[7])) == packetsize))
+                if ((ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x99) && (((ResponseResult.Data[4] << 24) | (ResponseResult.Data[5] << 16) | (ResponseResult.Data[6] << 8) | (ResponseResult.Data[7])) == packetsize))
                 {
                     ShowMassage("提示: 校验通过", "green", 600);
                 }
                 else
                 {
                     ResponseResult = ProgramDeviceManager.sendBinFileByPage(0x99, MassageOld3, Frame_1, dargetID, 2000);
-                    if ((ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x99) && (((ResponseResult.Data[4] << 24) | (ResponseResult.Data[5] << 16) | (ResponseResult.Data[6] << 8) | (ResponseResult.Data[7])) == packetsize))
+                    if ((ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x99) && (((ResponseResult.Data[4] << 24) | (ResponseResult.Data[5] << 16) | (ResponseResult.Data[6] << 8) | (ResponseResult.Data[7])) == packetsize))
                     {
                         ShowMassage("提示: 校验通过", "green", 600);
                     }
@@ -773,7 +771,7 @@ namespace ProgramTool
                 // Command 0x98 switches the driver to the application. It is tried up to three
                 // times, with a 20 ms pause before each retry.
                 ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x98, Massage_1, Frame_1, dargetID, 600);
-                if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x98)
+                if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x98)
                 {
                     ShowMassage("提示: 升级成功。", "green", 600);
                 }
@@ -781,7 +779,7 @@ namespace ProgramTool
                 {
                     MySleep(20);
                     ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x98, Massage_1, Frame_1, dargetID, 600);
-                    if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x98)
+                    if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x98)
                     {
                         ShowMassage("提示: 升级成功。", "green", 600);
                     }
@@ -789,7 +787,7 @@ namespace ProgramTool
                     {
                         MySleep(20);
                         ResponseResult = ProgramDeviceManager.sendBinFileToDrive(0x98, Massage_1, Frame_1, dargetID, 600);
-                        if (ResponseResult.Code == Response.OK && ResponseResult.Data[1] == 0x98)
+                        if (ResponseResult.Code == RetCode.success && ResponseResult.Data[1] == 0x98)
                         {
                             ShowMassage("提示: 升级成功。", "green", 600);
                         }

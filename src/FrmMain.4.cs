@@ -1,12 +1,7 @@
 using ProgramTool.BLL;
 using ProgramTool.BLL.Device;
 using ProgramTool.Models;
-using ProgramTool.Models.OffLineProgram;
-using ProgramTool.Models.OnLineProgram;
-using ProgramTool.UI.OnLineProgram;
-using ProgramTool.UI.OnLineProgramTab;
 using Sunny.UI;
-using SunnyUI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -50,10 +45,10 @@ namespace ProgramTool
 				Thread.Sleep(1000);
 				ResponseResult r = new ResponseResult();
 				ResponseResult r1 = new ResponseResult();
-				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == RunMode.OffLine)
+				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
 				{
 					r = ProgramDeviceManager.Read_Driver_ROM();
-					if (r.Code != ResponseCode.Success)
+					if (r.Code != RetCode.success)
 					{
 						System.Windows.Forms.MessageBox.Show(r.Message);
 						ProgramDeviceManager.EnableHeartbeat();
@@ -176,7 +171,7 @@ namespace ProgramTool
 									}
 					}
 					r = ProgramDeviceManager.Read_ROM();      //整片读出
-					if (r.Code != ResponseCode.Success)
+					if (r.Code != RetCode.success)
 					{
 						System.Windows.Forms.MessageBox.Show(r.Message);
 						ProgramDeviceManager.EnableHeartbeat();
@@ -299,7 +294,7 @@ namespace ProgramTool
 			{
 				return;
 			}
-			if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == RunMode.OffLine)
+			if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
 			{
 				if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus == DeviceStatus.已断开)
 				{
@@ -418,7 +413,7 @@ namespace ProgramTool
 			// 禁用离线编程心跳
 			ProgramDeviceManager.DisableHeartbeat();
 			r = ProgramDeviceManager.Read_Ver4Mcu();//读型号
-			if (r.Code != ResponseCode.Success)
+			if (r.Code != RetCode.success)
 			{
 				System.Windows.Forms.MessageBox.Show(r.Message);
 				ProgramDeviceManager.EnableHeartbeat();
@@ -443,7 +438,7 @@ namespace ProgramTool
 				// The frame is two bytes: the version, then a zero.
 				byte[] datain = new byte[2] { (byte)ProgramPar.Ver4Mcu, 0 };
 				r = ProgramDeviceManager.Write_McuType(datain);
-				if (r.Code != ResponseCode.Success)
+				if (r.Code != RetCode.success)
 				{
 					System.Windows.Forms.MessageBox.Show(r.Message);
 					ProgramDeviceManager.EnableHeartbeat();
@@ -476,7 +471,7 @@ namespace ProgramTool
 				ProgramDeviceManager.DisableHeartbeat();
 				Thread.Sleep(1000);
 				ResponseResult r = new ResponseResult();
-				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == RunMode.OffLine)
+				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
 				{
 					// The current settings are saved before the RAM read.
 					SaveProgramParNotClik();
@@ -515,7 +510,7 @@ namespace ProgramTool
 					}
 					// The result is checked only after the values have been parsed and passed to
 					// the pages.
-					if (r.Code != ResponseCode.Success)
+					if (r.Code != RetCode.success)
 					{
 						System.Windows.Forms.MessageBox.Show(r.Message);
 						// 启用离线编程心跳
@@ -572,10 +567,10 @@ namespace ProgramTool
 				ProgramDeviceManager.DisableHeartbeat();
 				Thread.Sleep(1000);
 				ResponseResult r = new ResponseResult();
-				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == RunMode.OffLine)
+				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
 				{
 					r = ProgramDeviceManager.Write_RAM_2byte(RegOffset, datain);
-					if (r.Code != ResponseCode.Success)
+					if (r.Code != RetCode.success)
 					{
 						System.Windows.Forms.MessageBox.Show(r.Message);
 						// 启用离线编程心跳

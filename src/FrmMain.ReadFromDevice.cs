@@ -1,11 +1,9 @@
 using ProgramTool.BLL;
 using ProgramTool.BLL.Device;
 using ProgramTool.Models;
-using ProgramTool.Models.OffLineProgram;
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using ProgramTool.Common;
 
 namespace ProgramTool
 {
@@ -33,9 +31,9 @@ namespace ProgramTool
                     ResponseResult flagres = new ResponseResult();
                     // Only 运行 mode reads the single current product. Every other mode takes the
                     // branch that reads the stored driver list.
-                    if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == Mode.运行)
+                    if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                     {
-                        byte[] data = data = ProgramDeviceManager.ReadCurrentProductPar();
+                        byte[] data = data = ProgramDeviceManager.Read_Driver_ROM().Data;
                         ProductPar productPar = ModeConvertManager.ArrayToProductPar(data);
                         ProductConfigData = ModeConvertManager.ProductParToProductConfigData(productPar);
                         txtTime.Text = ProductConfigData.writeRecodeTime;
@@ -112,7 +110,7 @@ namespace ProgramTool
                         result = ProgramDeviceManager.Read_ROM();
                         // On a failed ROM read the handler returns early. The heartbeat is
                         // re-enabled here and again in finally.
-                        if (result.Code != ResultCode.OK)
+                        if (result.Code != RetCode.success)
                         {
                             MessageBox.Show(result.Message);
                             ProgramDeviceManager.EnableHeartbeat();

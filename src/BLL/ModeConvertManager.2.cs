@@ -1,7 +1,6 @@
 using ProgramTool.Models;
 using System;
 using System.Linq;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 namespace ProgramTool.BLL

@@ -58,7 +58,7 @@ namespace ProgramTool.BLL
                 }
                 Open(COM, BaudRate);
                 programDeviceInfo.OffLineProgramStatus = Device.DeviceStatus.正在连接;
-                if (programDeviceInfo.RunMode == ProgramDeviceRumMode.Power)
+                if (programDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                 {
                     programDeviceInfo.PowerDriverStatus = Device.DeviceStatus.正在连接;
                 }
@@ -194,7 +194,7 @@ namespace ProgramTool.BLL
                                     //断线后第1次CONNECT   防止总是连接使能不了listbox
                                     FrmMain.Aok.listBoxCtrlEnable(true);
                                     result = Connect(DeviceDir.ProgramDevice);
-                                    if (result.Code == ResponseCode.Success)
+                                    if (result.Code == RetCode.success)
                                     {
                                         LinkTimes = 0;
                                         programDeviceInfo.OffLineProgramStatus = Device.DeviceStatus.已连接;
@@ -221,7 +221,7 @@ namespace ProgramTool.BLL
                                     }
                                 }
                             }
-                            else if (programDeviceInfo.RunMode == ProgramDeviceRumMode.Power)
+                            else if (programDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                             {
                                 if (programDeviceInfo.PowerDriverStatus == Device.DeviceStatus.已断开 ||
                                     programDeviceInfo.PowerDriverStatus == Device.DeviceStatus.正在连接)
@@ -242,7 +242,7 @@ namespace ProgramTool.BLL
                                     //断线后第1次CONNECT   防止总是连接使能不了listbox
                                     FrmMain.Aok.listBoxCtrlEnable(false);
                                     result = Connect(DeviceDir.Power);
-                                    if (result.Code == ResponseCode.Success)
+                                    if (result.Code == RetCode.success)
                                     {
                                         LinkTimes = 0;
                                         programDeviceInfo.OffLineProgramStatus = Device.DeviceStatus.已连接;

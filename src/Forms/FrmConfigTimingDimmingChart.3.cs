@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using ProgramTool.Languages;
 using ProgramTool.Models.Pars;
-using ProgramTool.Tools;
 using Sunny.UI;
 
 namespace ProgramTool.Forms {

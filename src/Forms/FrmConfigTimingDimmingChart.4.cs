@@ -16,10 +16,6 @@ namespace ProgramTool.Forms
 		/*===== 声明命名空间内成员变量  =====*/
         private System.ComponentModel.IContainer components;        
 
-        private UITextBox txtLevel4HoldingTimeH;
-        private UITextBox txtLevel4HoldingTimeM;
-        private UITextBox txtLevel5HoldingTimeH;
-        private UITextBox txtLevel5HoldingTimeM;
 
 
 		/// <summary>

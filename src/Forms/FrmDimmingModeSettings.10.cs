@@ -1,17 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using CSkin;
-using Device;
-using ProgramTool.Bll;
 using ProgramTool.Models;
-using ProgramTool.Models.Comm;
-using ProgramTool.Models.Flows;
 using ProgramTool.Models.Pars;
-using ProgramTool.Pars;
-using ProgramTool.Services;
 using Sunny.UI;
-using Log = ProgramTool.Services.Log;
 
 namespace ProgramTool.Forms
 {

@@ -1,10 +1,6 @@
 using NPOI.Util;
-using ProgramTool.Args;
 using ProgramTool.Models.Pars;
-using OBIDISC4NET_API;
 using System.Windows.Forms;
-using OBIDISC4NET_API.I_CLASSPackage;
-using ProgramTool.Extentions;
 using Microsoft.VisualBasic.Logging;
 using System.Net.NetworkInformation;
 using System.Windows.Forms.DataVisualization.Charting;

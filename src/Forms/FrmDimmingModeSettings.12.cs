@@ -1,4 +1,3 @@
-using OBIDISC4NET_API;
 using ProgramTool.Models.Pars;
 using System.Drawing;
 using System.Windows.Forms;

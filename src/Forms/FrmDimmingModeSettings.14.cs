@@ -1,6 +1,4 @@
 using Sunny.UI;
-using ProgramTool.Core.Protocols;
-using ProgramTool.Models.Eeprom;
 using ProgramTool.Models.Pars;
 using System;
 using System.Text.RegularExpressions;

@@ -2,7 +2,6 @@ using CCWin.SkinControl;
 using ProgramTool.Models.Pars;
 using System.Drawing;
 using System.Windows.Forms;
-using static ProgramTool.Ports.Port;
 
 namespace ProgramTool.Forms
 {

@@ -1,17 +1,12 @@
-using ProgramTool.Forms.Dimming;
 using ProgramTool.Models.Pars;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using ZGL;
-using static ProgramTool.Common.Common;
-using static ProgramTool.Models.UIClass.RemoteStruct;
 namespace ProgramTool.Forms
 {
     public partial class FrmDimmingModeSettings : Form
     {
-        private Chart chart1;
-        private DimmingModePar DimmingModePar;
         /// <summary>
         /// Plots the reverse 0-10V curve as power percent against input, with the input axis
         /// flipped (x = 100 - input). Series[1] (orange) follows min and Series[0] (blue) follows

@@ -11,22 +11,12 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using Org.BouncyCastle.Asn1.Crmf;
 
-using ProgramTool.Correlations;
-using ProgramTool.CustomControl;
-using ProgramTool.Forms.StartInterface;
 using ProgramTool.Models;
 using ProgramTool.Models.Pars;
-using ProgramTool.Models.Profiles;
 using ProgramTool.Properties;
-using ProgramTool.Services;
-using ProgramTool.Stream;
-using ProgramTool.types;
-using ProgramTool.Utils;
 
-using SunnyUI;
 using static System.Collections.Specialized.BitVector32;
-using static ProgramTool.DataObject;
-using static ProgramTool.Forms.FrmMain;
+using static ProgramTool.FrmMain;
 
 
 namespace ProgramTool.Forms
@@ -46,7 +36,7 @@ namespace ProgramTool.Forms
             // Only the CydaVikMaD4i1 model has per-channel options. The main, sf and sc channels
             // each read their own Dim100PercCorrFullPower and DimOpenPowerOff flags. Every other
             // model uses the unsuffixed flags.
-            if (FrmStartInterface.productModeUiInterfaceSelect == (uint)FrmStartInterface.ProductModeUiInterface.CydaVikMaD4i1)
+            if (FrmStartInterface.productModeUiInterfaceSelect == 1)
             {
                 // If none of mainWaySelected, sfWaySelected or scWaySelected is set, nothing is
                 // added to either series.

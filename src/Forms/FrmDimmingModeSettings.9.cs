@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ProgramTool.Models;
-using ProgramTool.Models.ParData;
 using ProgramTool.Models.Pars;
-using static ProgramTool.MCUAPP;
 
 namespace ProgramTool.Forms
 {
@@ -21,7 +19,7 @@ namespace ProgramTool.Forms
             // vertical step stays at the voltage of the value passed in.
             float x1 = (float)(min * 0.05);
             float x2 = (float)(max * 0.05);
-            if (FrmStartInterface.productModeUiInterfaceSelect == ProductInterfaceModeSelect.ProductSpecial)
+            if (FrmStartInterface.productModeUiInterfaceSelect == 1)
             {
                 if (FrmMain.mainWaySelected)
                 {

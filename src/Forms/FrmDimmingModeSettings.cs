@@ -1,13 +1,5 @@
 using CCWin.SkinControl;
-using ProgramTool.Common;
-using ProgramTool.Comparer;
-using ProgramTool.DataBase;
-using ProgramTool.Entity;
-using ProgramTool.Enums;
-using ProgramTool.Forms.MIXForm;
-using ProgramTool.Models.Bases;
 using ProgramTool.Models.Pars;
-using ProgramTool.Pars;
 using ProgramTool.Properties;
 using Sunny.UI;
 using System;
@@ -18,7 +10,6 @@ namespace ProgramTool.Forms
 {
     public partial class FrmDimmingModeSettings : System.Windows.Forms.Form
     {
-        private IContainer components;//系统自动创建
         private Panel panel1;
         private GroupBox grbSetMode;                        //调光设置
         private RadioButton rab2;

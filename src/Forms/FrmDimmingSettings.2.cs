@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using ProgramTool.CustomControls;
 using ProgramTool.Models.Pars;
-using ProgramTool.Models.Tasks;
 
 namespace ProgramTool.Forms
 {

@@ -1,10 +1,6 @@
 using CCWin;
 using Microsoft.Win32;
-using ProgramTool.CanFestival;
-using ProgramTool.Models.Waves;
 using ProgramTool.Properties;
-using ProgramTool.Utils;
-using ProgramTool.Utils.Filter;
 using System.Drawing;
 using System.IO.Ports;
 using System.Timers;
@@ -12,8 +8,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using ProgramTool.Models.Pars;
-using ProgramTool.Operator;
-using ProgramTool.Controls;
 
 namespace ProgramTool.Forms
 {

@@ -19,7 +19,7 @@ namespace ProgramTool.Forms
             // the active parameter set. In this product UI, the selected way decides which
             // parameter set (main, _Sf or _Sc) drives the chart. Any other UI always uses the main
             // set.
-            if (FrmStartInterface.productModeUiInterfaceSelect == (UInt32)FrmStartInterface.ProductMode.simplifiedPM1WUserInterface)   //专案简化型PM1/W用户界面
+            if (FrmStartInterface.productModeUiInterfaceSelect == 1)   //专案简化型PM1/W用户界面
             {
                 // Only the first way flag that is true is drawn. If none of the three flags is
                 // set, the chart keeps whatever it showed before, except that UpdateChartColor

@@ -1,10 +1,8 @@
-using ProgramTool.Common;
 using ProgramTool.Languages;
 using ProgramTool.Models.Pars;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static ProgramTool.DataVisualization.UL_Pressure;
 
 namespace ProgramTool.Forms
 {

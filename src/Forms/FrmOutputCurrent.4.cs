@@ -1,12 +1,9 @@
-using Admin;
 using CCWin;
 using NPOI.SS.Formula.Functions;
 using ProgramTool.BLL;
 using ProgramTool.Forms;
 using ProgramTool.Models;
 using ProgramTool.Models.Pars;
-using ProgramTool.Models.XmlMdels;
-using ProgramTool.Util;
 using Sunny.UI;
 using System;
 using System.Drawing;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ProgramTool.Add_File;
-using ProgramTool.Common;
 using ProgramTool.Models.Pars;
 
 namespace ProgramTool.Forms

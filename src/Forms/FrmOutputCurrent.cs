@@ -5,7 +5,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using ProgramTool.Models;
-using OBIDISC4NET_API;
 using ProgramTool.Models.Pars;
 
 namespace ProgramTool.Forms
@@ -13,82 +12,6 @@ namespace ProgramTool.Forms
     public partial class FrmOutputCurrent : Form
     {
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Label labRatedCurrentRange;
-        private System.Windows.Forms.Label labDefaultOutputCurrent;
-        private Sunny.UI.UITextBox txtRatedCurrentRangeL;
-        private Sunny.UI.UITextBox txtDefaultOutputCurrent;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.GroupBox grbSetting;
-        private System.Windows.Forms.Label label5;
-        private Sunny.UI.UITextBox txtRatedCurrentRangeH;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label label2;
-        private Sunny.UI.UITextBox txtRatedVoltageRangeH;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label labRatedVoltageRange;
-        private Sunny.UI.UITextBox txtRatedVoltageRangeL;
-        private System.Windows.Forms.Label label7;
-        private Sunny.UI.UITextBox txtOperatingVoltageRangeH;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label labOperatingVoltageRange;
-        private Sunny.UI.UITextBox txtOperatingVoltageRangeL;
-        private System.Windows.Forms.Label label3;
-        private Sunny.UI.UITextBox txtConstantPowerH;
-        private System.Windows.Forms.Label label4;
-        private Sunny.UI.UITextBox txtConstantPowerL;
-        private System.Windows.Forms.Label labConstantPower;
-        private System.Windows.Forms.GroupBox grACinUnderVoltageLockOut;
-        private System.Windows.Forms.Label label13;
-        private Sunny.UI.UITextBox txtAC_UVP1_PERC;
-        private System.Windows.Forms.Label label16;
-        private Sunny.UI.UITextBox txtACinUVLO_value;
-        private System.Windows.Forms.GroupBox PowerCtrlSeting;
-        private System.Windows.Forms.Label labVO_VCCratio;
-        private Sunny.UI.UITextBox txtOUT_VOL_VCC_MUL;
-        private CCWin.SkinControl.SkinCheckBox PowerLimitEnable;
-        private System.Windows.Forms.Label label17;
-        private Sunny.UI.UITextBox txtSetOutPow;
-        private System.Windows.Forms.Label labAC_VCCratio;
-        private Sunny.UI.UITextBox txtAC_VOL_VCC_MUL;
-        private System.Windows.Forms.Label labLimitToPower;
-        private System.Windows.Forms.Label labVoltageTh;
-        private CCWin.SkinControl.SkinCheckBox chbACinUvloEnable;
-        private CCWin.SkinControl.SkinCheckBox skVCC_POD2;
-        private CCWin.SkinControl.SkinCheckBox skVCC_POD1;
-        private System.Windows.Forms.GroupBox grPoweroffdetection;
-        private System.Windows.Forms.Label label15;
-        private Sunny.UI.UITextBox txtOutPow_max;
-        private System.Windows.Forms.Label label14;
-        private Sunny.UI.UITextBox txtOutPow_min;
-        private CCWin.SkinControl.SkinCheckBox chbVcoPowLimit;
-        private CCWin.SkinControl.SkinCheckBox chbVccPowLimit;
-        private Sunny.UI.UITextBox txtVccVol;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label labVccVoltage;
-        private Sunny.UI.UITextBox txtOutVol;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Button ButtReadReal;
-        private System.Windows.Forms.Label labOpenCircuitVoltage;
-        private System.Windows.Forms.Label label19;
-        private Sunny.UI.UITextBox txtOpenCircuitVoltage;
-        private System.Windows.Forms.Label label18;
-        private Sunny.UI.UITextBox txtShortCircuitVoltage;
-        private System.Windows.Forms.Label labShortCircuitVoltage;
-        private System.Windows.Forms.GroupBox FaultDeterminationVoltage;
-        private System.Windows.Forms.Label label20;
-        private CCWin.SkinControl.SkinCheckBox chbPowerTransfer3;
-        private System.Windows.Forms.Label labPowerOutput;
-        private System.Windows.Forms.GroupBox gr485driverInput;
-        private System.Windows.Forms.Label label21;
-        private Sunny.UI.UITextBox txt485SamplingResistor;
-        private System.Windows.Forms.Label lab485samplingR;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.NumericUpDown numericUpDown_VOL;
-        public CCWin.SkinControl.SkinCheckBox skinCheckBox_volMod;
 
         public FrmOutputCurrent()
         {

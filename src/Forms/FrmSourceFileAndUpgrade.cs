@@ -1,8 +1,5 @@
 using CCWin.SkinClass;
-using OBIDISC4NET_API;
 using ProgramTool.BLL;
-using ProgramTool.Common;
-using ProgramTool.DAL;
 using System;
 using System.Drawing;
 using System.Linq;

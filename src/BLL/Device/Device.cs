@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using ProgramTool.PRESENT;
 using ZGL.Units;
 
 namespace ProgramTool.BLL.Device;
@@ -89,7 +88,7 @@ public class Device : IDevice
 				byte[] Data = new byte[5];
 				switch (Dir)
 				{
-				case DeviceDir.Main:
+				case DeviceDir.ProgramDevice:
 					Data[0] = 136;
 					break;
 				case DeviceDir.Power:
