@@ -3,6 +3,7 @@ using Common;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using ProgramTool.BLL;
+using ProgramTool.BLL.Device;
 using ProgramTool.Forms;
 using ProgramTool.Models;
 using System;
@@ -37,7 +38,7 @@ namespace ProgramTool
 				//设置默认文件名（可以不设置）  
 
 
-				ProductParManager productParManager = new ProductParManager();
+				ProductManager productParManager = new ProductManager();
 				// The file name is built from the stored parameters for the current series and
 				// type, read before the combo box text is copied back into ProductConfigData.
 				ProductPar productPar1 = ProductManager.DeserializeProductPar(ProductManager.GetProductpar(ProductConfigData.Series, ProductConfigData.Type));

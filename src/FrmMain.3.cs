@@ -8,6 +8,7 @@ using CCWin.SkinControl;
 using ZGL.Units;
 
 
+using ProgramTool.BLL;
 using ProgramTool.BLL.Device;
 using ProgramTool.Forms;
 

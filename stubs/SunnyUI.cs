@@ -13,6 +13,12 @@ namespace Sunny.UI
     {
         public enum UIEditType { String, Integer, Double }
 
+        public UITextBox()
+        {
+            // The library's box is a user control that may sit on a transparent background.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public UIStyle Style { get; set; }
         public Color RectColor { get; set; }
         public bool ShowText { get; set; }

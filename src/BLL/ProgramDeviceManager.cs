@@ -275,10 +275,8 @@ namespace ProgramTool.BLL
                                         }
                                         if (result.Message == "连接已断开")
                                         {
-                                            // Only OffLineProgramStatus is reset here.
-                                            // PowerDriverStatus keeps its previous value.
                                             programDeviceInfo.OffLineProgramStatus = Device.DeviceStatus.已断开;
-                                            programDeviceInfo.OffLineProgramStatus = Device.DeviceStatus.已断开;
+                                            programDeviceInfo.PowerDriverStatus = Device.DeviceStatus.已断开;
                                             common.OnLineMode_conect = false;
                                         }
                                     }

@@ -412,8 +412,8 @@ public class Device : IDevice
 
 	/// <summary>
 	/// Sends factory memory first and stops on a factory failure. User-write results are not
-	/// checked, except the last one, which is returned. Mode 1 expects Data to hold at least 576 +
-	/// 128 bytes. The other mode expects at least 256 bytes.
+	/// checked, except the last one, which is returned. Mode 1 expects the 768-byte image of
+	/// ProductParToArray (user areas at 128, 384 and 640). The other mode expects at least 256 bytes.
 	/// </summary>
 	public ResponseResult Write_Driver_ROM(byte[] Data)
 	{
@@ -432,7 +432,7 @@ public class Device : IDevice
 			byte[] array3 = new byte[128];
 			byte[] array4 = new byte[128];
 			Array.Copy(Data, 256, array3, 0, 128);
-			Array.Copy(Data, 448, array4, 0, 128);
+			Array.Copy(Data, 384, array4, 0, 128);
 			responseResult = Write_Driver_Factory_ROM(array3);
 			if (responseResult.Code != 0)
 			{
@@ -442,7 +442,7 @@ public class Device : IDevice
 			byte[] array5 = new byte[128];
 			byte[] array6 = new byte[128];
 			Array.Copy(Data, 512, array5, 0, 128);
-			Array.Copy(Data, 704, array6, 0, 128);
+			Array.Copy(Data, 640, array6, 0, 128);
 			responseResult = Write_Driver_Factory_ROM(array5);
 			if (responseResult.Code != 0)
 			{
