@@ -272,11 +272,15 @@ namespace ProgramTool
 			{
 				return;
 			}
-			// A type set by the program itself has its parameters loaded already.
+			// A type set by the program itself has its parameters loaded already; a later choice of
+			// another type by the user is loaded even when the flag was left set.
 			if (common.TypeChangeDisable)
 			{
 				common.TypeChangeDisable = false;
-				return;
+				if (ProductConfigData != null && ProductConfigData.Series == chbNSeries.Text && ProductConfigData.Type == chbNType.Text)
+				{
+					return;
+				}
 			}
 			ProductPar productPar = ProductManager.DeserializeProductPar(ProductManager.GetProductpar(chbNSeries.Text, chbNType.Text));
 			common.ShowFlicker = 0;

@@ -1,0 +1,28 @@
+/* Stand-in helper: an LD_PRELOAD shim that lets Mono's SerialPort open a pseudo-terminal.
+ * A pty has no modem-control lines, so the TIOCM* ioctls that Mono's serial code issues fail;
+ * this shim answers them as a port with DSR, CTS and CD up. Every other call is passed on. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list ap;
+    va_start(ap, request);
+    void *arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    int result = real_ioctl(fd, request, arg);
+    if (result == -1 && (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC))
+    {
+        if (request == TIOCMGET && arg)
+            *(int *)arg = TIOCM_DSR | TIOCM_CTS | TIOCM_CD;
+        errno = 0;
+        return 0;
+    }
+    return result;
+}
