@@ -80,7 +80,7 @@ namespace ProgramTool
                 int eq = line.IndexOf('=');
                 if (eq <= 0 || line.StartsWith("#")) continue;
                 string key = line.Substring(0, eq).Trim();
-                result[lowerKeys ? key.ToLower() : key] = line.Substring(eq + 1).Replace("\\n", "\n");
+                result[lowerKeys ? key.ToLower() : key] = line.Substring(eq + 1).Replace("\\r", "\r").Replace("\\n", "\n");
             }
             return result;
         }
