@@ -17,6 +17,8 @@ namespace ProgramTool.Tests
     public static class Ui
     {
         public static uint Layout;
+        /// <summary>The file that an open or save dialog chooses.</summary>
+        public static string FileName;
         public static readonly List<string> Messages = new List<string>();
         static readonly string Source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src"));
 
@@ -60,6 +62,12 @@ namespace ProgramTool.Tests
                 {
                     form.Controls.OfType<Button>().ElementAt((int)Layout).PerformClick();
                 }
+                else if (form.GetType().FullName.Contains("DialogForm"))
+                {
+                    var all = Descendants(form).ToList();
+                    all.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = FileName;
+                    all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
+                }
                 else if (form.GetType().Name.Contains("MessageBox"))
                 {
                     Messages.Add(string.Join(" ", AllTexts(form)));
@@ -67,6 +75,9 @@ namespace ProgramTool.Tests
                 }
             }
         }
+
+        static IEnumerable<Control> Descendants(Control control)
+            => control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
 
         static IEnumerable<string> AllTexts(Control control)
             => new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(AllTexts)).Where(t => !string.IsNullOrEmpty(t));

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ProgramTool")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+a377d7f61275e7c234472283e1a122211b633cb0")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+3755fd1886ce5df02eb9daad570047460a91c780")]
 [assembly: System.Reflection.AssemblyProductAttribute("ProgramTool")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ProgramTool")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
