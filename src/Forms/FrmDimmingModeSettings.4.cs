@@ -56,32 +56,6 @@ namespace ProgramTool.Forms
                     {
                         chbDimOffEnable.Checked = false;
                         chbDimOffEnable.Enabled = false;
-                        DimmingModePar.IsDimOffEnableSc = false;
-                        chbDimSleepEnable.Checked = false;
-                        chbDimSleepEnable.Enabled = false;
-                        DimmingModePar.IsDimSleepEnableSc = false;
-                    }
-                    else
-                    {
-                        chbDimOffEnable.Enabled = true;
-                        if (chbDimOffEnable.Checked)
-                        {
-                            chbDimSleepEnable.Enabled = true;
-                        }
-                        else
-                        {
-                            chbDimSleepEnable.Checked = false;
-                            chbDimSleepEnable.Enabled = false;
-                            DimmingModePar.IsDimSleepEnableSc = false;
-                        }
-                    }
-                }
-                else if (FrmMain.scWaySelected)
-                {
-                    if (!DimmingModePar.DIM_OFF_VALID_Sc)
-                    {
-                        chbDimOffEnable.Checked = false;
-                        chbDimOffEnable.Enabled = false;
                         DimmingModePar.IsDimOffEnableSf = false;
                         chbDimSleepEnable.Checked = false;
                         chbDimSleepEnable.Enabled = false;
@@ -99,6 +73,32 @@ namespace ProgramTool.Forms
                             chbDimSleepEnable.Checked = false;
                             chbDimSleepEnable.Enabled = false;
                             DimmingModePar.IsDimSleepEnableSf = false;
+                        }
+                    }
+                }
+                else if (FrmMain.scWaySelected)
+                {
+                    if (!DimmingModePar.DIM_OFF_VALID_Sc)
+                    {
+                        chbDimOffEnable.Checked = false;
+                        chbDimOffEnable.Enabled = false;
+                        DimmingModePar.IsDimOffEnableSc = false;
+                        chbDimSleepEnable.Checked = false;
+                        chbDimSleepEnable.Enabled = false;
+                        DimmingModePar.IsDimSleepEnableSc = false;
+                    }
+                    else
+                    {
+                        chbDimOffEnable.Enabled = true;
+                        if (chbDimOffEnable.Checked)
+                        {
+                            chbDimSleepEnable.Enabled = true;
+                        }
+                        else
+                        {
+                            chbDimSleepEnable.Checked = false;
+                            chbDimSleepEnable.Enabled = false;
+                            DimmingModePar.IsDimSleepEnableSc = false;
                         }
                     }
                 }

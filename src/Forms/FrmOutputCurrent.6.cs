@@ -354,14 +354,16 @@ namespace ProgramTool.Forms
         }
 
         /// <summary>
-        /// A single flag is used here, whatever the mode or way selected.
+        /// Writes the flag of the channel shown (three-channel layout) or the single flag.
         /// </summary>
         private void skinCheckBox_volMod_CheckedChanged(object sender, EventArgs e)
         {
-            if (skinCheckBox_volMod.Checked) {
-                OutputCurrentPar.OUT_VOL_MOD = true;
+            if (FrmStartInterface.productModeUiInterfaceSelect == 1 && FrmMain.sfWaySelected) {
+                OutputCurrentPar.OUT_VOL_MOD_Sf = skinCheckBox_volMod.Checked;
+            } else if (FrmStartInterface.productModeUiInterfaceSelect == 1 && FrmMain.scWaySelected) {
+                OutputCurrentPar.OUT_VOL_MOD_Sc = skinCheckBox_volMod.Checked;
             } else {
-                OutputCurrentPar.OUT_VOL_MOD = false; ;
+                OutputCurrentPar.OUT_VOL_MOD = skinCheckBox_volMod.Checked;
             }
         }
 
