@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using ProgramTool.Forms;
 using Xunit;
@@ -6,15 +8,22 @@ namespace ProgramTool.Tests
 {
     public class DeviceTests
     {
-        static FrmMain Connect(int port)
+        internal static FrmMain Connect(int port, bool offline = false)
         {
             FrmMain main = Ui.Start();
             common.AutoSelectCom = false;
             Global.ProgramInterface.SerialPort = port;
+            if (offline) Ui.Call(main, "tspmenuOffLineMode_Click", null, EventArgs.Empty);
             main.commontspbtnConnect_Click();
-            var driver = Ui.Field<ToolStripStatusLabel>(main, "tspstulabDriverState");
-            Assert.True(Ui.Until(() => driver.Text.Contains((string)Global.GlobalLanguageHashtable["msgconnected"])), driver.Text);
+            var state = Ui.Field<ToolStripStatusLabel>(main, offline ? "tspstulabEncoderState" : "tspstulabDriverState");
+            Assert.True(Ui.Until(() => state.Text.Contains((string)Global.GlobalLanguageHashtable["msgconnected"])), state.Text);
             return main;
+        }
+
+        internal static void Close(FrmMain main)
+        {
+            main.commontspbtnDisconnect_Click();
+            main.Close();
         }
 
         [Fact]
@@ -29,12 +38,189 @@ namespace ProgramTool.Tests
                     main.commontspbtnRead_Click();
                     Assert.Equal("DL-A", Ui.Field<ComboBox>(main, "chbNSeries").Text);
                     Assert.Equal("40W-700mA", Ui.Field<ComboBox>(main, "chbNType").Text);
-                    var current = Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent");
-                    Assert.Equal("0.7", Ui.Field<TextBox>(current, "txtDefaultOutputCurrent").Text);
-                    main.commontspbtnDisconnect_Click();
-                    main.Close();
+                    Assert.Equal("0.7", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
+                    Close(main);
                 });
             }
+        }
+
+        [Fact]
+        public void ReadOfflineListsTheProgrammersConfigurations()
+        {
+            Ui.ResetData();
+            using (new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7, offline: true);
+                    main.commontspbtnRead_Click();
+                    var list = Ui.Field<ListBox>(main, "listBox1");
+                    Assert.Equal(2, list.Items.Count);
+                    Assert.StartsWith("DL-40W-700mA-A", list.Items[0].ToString());
+                    list.SelectedIndex = 1;
+                    Assert.Equal("60W-1050mA", Ui.Field<ComboBox>(main, "chbNType").Text);
+                    Assert.Equal("1.05", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void TheMcuTypeIsReadAndWritten()
+        {
+            Ui.ResetData();
+            using (var device = new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7, offline: true);
+                    var mcu = Ui.Field<ComboBox>(main, "NskMcuType");
+                    Ui.Call(main, "buttonReadMcuType_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, mcu.SelectedIndex);
+                    mcu.SelectedIndex = 3;
+                    Ui.Call(main, "buttonWriteMcuType_Click", null, EventArgs.Empty);
+                    Assert.Equal(3, device.Memory("pfac")[7]);
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void LiveReadsFillTheirBoxesAndTheDimmingTestWritesRam()
+        {
+            Ui.ResetData();
+            using (var device = new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7);
+                    StartupTests.Choose(main, "DL-A", "40W-700mA");
+                    main.ReadParameterInRealTime("TotalRunTime");
+                    Assert.Equal("4", StartupTests.Text(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtRunTimeH"));
+                    Assert.Equal("10", StartupTests.Text(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtRunTimeM"));
+                    main.ReadParameterInRealTime("parametersVoltageTurnsRatio");
+                    Assert.Equal("12", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtVccVol"));
+                    Assert.Equal("48", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtOutVol"));
+                    main.ReadParameterInRealTime("InternalTemperature");
+                    Assert.NotEqual("", StartupTests.Text(Ui.Field<FrmOTPSetup>(main, "FrmOTPSetup"), "InSideTempValue"));
+
+                    // The dimming-test group is shown in the factory edition only; its button's handler is called.
+                    Ui.Call(Ui.Field<FrmDimmingModeSettings>(main, "FrmDimmingModeSettings"), "buttonMidPerc_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.Until(() => device.Memory("ram")[2] != 0));
+                    // The button reads 10 %: 10 × 40 = 0x190, sent with 0x40 in the first byte.
+                    Assert.Equal(new byte[] { 0x41, 0x90 }, device.Memory("ram").Skip(2).Take(2).ToArray());
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void APortWithNothingBehindItGivesTheMessage()
+        {
+            Ui.ResetData();
+            Ui.Run(() =>
+            {
+                FrmMain main = Ui.Start();
+                common.AutoSelectCom = false;
+                Global.ProgramInterface.SerialPort = 9;
+                main.commontspbtnConnect_Click();
+                Assert.Contains(Ui.Messages, m => m.Contains("请检查串口连接"));
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void WritingOnlineChangesTheDriverAndReadsBack()
+        {
+            Ui.ResetData();
+            using (var device = new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7);
+                    main.commontspbtnRead_Click();
+                    Ui.Field<Control>(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent").Text = "0.6";
+                    main.commontspbtnWrite_Click();
+                    Assert.Equal(new byte[] { 0x02, 0x58 }, device.Memory("user").Take(2).ToArray());
+                    StartupTests.Choose(main, "DL-B", "25W-500mA");
+                    main.commontspbtnRead_Click();
+                    Assert.Equal("0.6", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void OfflineConfigurationsAreEditedWrittenAndReadBack()
+        {
+            Ui.ResetData();
+            using (var device = new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7, offline: true);
+                    var list = Ui.Field<ListBox>(main, "listBox1");
+                    main.commontspbtnRead_Click();
+                    list.SelectedIndex = 0;
+                    Ui.Call(main, "tspbtnDelConfigs_Click", null, EventArgs.Empty);
+                    StartupTests.Choose(main, "DL-B", "25W-500mA");
+                    Ui.Call(main, "tspbtnAddConfigs_Click", null, EventArgs.Empty);
+                    Ui.Call(main, "tspbtnAddConfigs_Click", null, EventArgs.Empty);
+                    Assert.Equal(2, list.Items.Count);
+                    StartupTests.Choose(main, "DL-B", "75W-1400mA");
+                    Ui.Call(main, "tspbtnAddConfigs_Click", null, EventArgs.Empty);
+                    Assert.Equal(3, list.Items.Count);
+                    main.commontspbtnWrite_Click();
+                    Assert.Equal(0x07, device.Memory("pfac")[129]);
+                    ProgramTool.FrmMain.ProgramPar = new Models.ProgramPar();
+                    main.commontspbtnRead_Click();
+                    Assert.Equal(3, list.Items.Count);
+                    Assert.StartsWith("DL-60W-1050mA-A", list.Items[0].ToString());
+                    Assert.StartsWith("DL-25W-500mA-B", list.Items[1].ToString());
+                    Assert.StartsWith("DL-75W-1400mA-B", list.Items[2].ToString());
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void AutomaticWritingWritesANewlyConnectedDriverOnce()
+        {
+            Ui.ResetData();
+            using (var device = new Programmer(7))
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Connect(7);
+                    StartupTests.Choose(main, "DL-B", "25W-500mA");
+                    Ui.Field<CheckBox>(main, "chbAutomaticWriting").Checked = true;
+                    Ui.Call(main, "label3_Click", null, EventArgs.Empty);
+                    Assert.True(common.Onling_Write_Auto);
+                    device.ToggleDriver();
+                    main.commontspbtnDisconnect_Click();
+                    Ui.Pump(500);
+                    main.commontspbtnConnect_Click();
+                    Ui.Pump(1500);
+                    device.ToggleDriver();
+                    Assert.True(Ui.Until(() => device.Memory("user")[1] == 0xF4, 15000));
+                    Assert.Equal(new byte[] { 0x01, 0xF4 }, device.Memory("user").Take(2).ToArray());
+                    common.Onling_Write_Auto = false;
+                    Close(main);
+                });
+            }
+        }
+
+        [Fact]
+        public void WritingWithTheLinkDownGivesTheMessage()
+        {
+            Ui.ResetData();
+            Ui.Run(() =>
+            {
+                FrmMain main = Ui.Start();
+                main.commontspbtnWrite_Click();
+                Assert.Contains(Ui.Messages, m => m.Contains((string)Global.GlobalLanguageHashtable["msgdriveroffline"]));
+                main.Close();
+            });
         }
     }
 }

@@ -70,7 +70,10 @@ namespace ProgramTool.Tests
                 }
                 else if (form.GetType().Name.Contains("MessageBox"))
                 {
-                    Messages.Add(string.Join(" ", AllTexts(form)));
+                    // Mono's message box paints its text itself, so it is read from the form's fields.
+                    var fields = form.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(form));
+                    Messages.Add(string.Join(" ", AllTexts(form).Concat(fields)));
                     form.Close();
                 }
             }
