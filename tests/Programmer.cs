@@ -7,31 +7,48 @@ using System.Threading;
 namespace ProgramTool.Tests
 {
     /// <summary>
-    /// Starts the programmer stand-in (stubs/programmer.py) behind a pseudo-terminal linked as COMn
-    /// in the working directory, and reads its memories back from its state file.
+    /// Starts a device stand-in of stubs/ behind a pseudo-terminal linked at the given path, and
+    /// reads its state file back.
     /// </summary>
-    public sealed class Programmer : IDisposable
+    public class StandIn : IDisposable
     {
         readonly Process socat;
-        readonly string link, state;
-        public readonly int Port;
+        readonly string link, script;
+        protected readonly string state;
 
-        public Programmer(int port, bool three = false)
+        public StandIn(string scriptName, string link, string arguments = "")
         {
-            Port = port;
-            link = Path.Combine(Environment.CurrentDirectory, "COM" + port);
-            state = Path.Combine(Path.GetTempPath(), "programmer" + port + ".json");
+            this.link = link;
+            state = Path.Combine(Path.GetTempPath(), scriptName + ".json");
             File.Delete(state);
-            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/programmer.py"));
+            script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/" + scriptName));
             socat = Process.Start(new ProcessStartInfo("socat",
-                $"PTY,link={link},raw,echo=0 \"EXEC:python3 {script} --state {state}{(three ? " --three" : "")}\"") { UseShellExecute = false });
+                $"PTY,link={link},raw,echo=0 \"EXEC:python3 {script} --state {state}{arguments}\"") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(state); i++) Thread.Sleep(50);
+        }
+
+        public string State => File.ReadAllText(state);
+
+        public void Dispose()
+        {
+            try { socat.Kill(); socat.WaitForExit(2000); } catch (InvalidOperationException) { }
+            Process.Start("pkill", "-f " + script).WaitForExit();
+            File.Delete(link);
+        }
+    }
+
+    /// <summary>The programmer stand-in (stubs/programmer.py), linked as COMn in the working folder.</summary>
+    public sealed class Programmer : StandIn
+    {
+        public Programmer(int port, bool three = false)
+            : base("programmer.py", Path.Combine(Environment.CurrentDirectory, "COM" + port), three ? " --three" : "")
+        {
         }
 
         /// <summary>One of the stand-in's memories: fac, user, ram (driver) or pfac, puser (programmer).</summary>
         public byte[] Memory(string name)
         {
-            string json = File.ReadAllText(state);
+            string json = State;
             int start = json.IndexOf("\"" + name + "\": [") + name.Length + 5;
             return json.Substring(start, json.IndexOf(']', start) - start).Split(',').Select(s => byte.Parse(s.Trim())).ToArray();
         }
@@ -41,13 +58,6 @@ namespace ProgramTool.Tests
         {
             foreach (var p in Process.GetProcesses().Where(p => { try { return p.ProcessName.StartsWith("python"); } catch { return false; } }))
                 Process.Start("kill", "-USR1 " + p.Id).WaitForExit();
-        }
-
-        public void Dispose()
-        {
-            try { socat.Kill(); socat.WaitForExit(2000); } catch (InvalidOperationException) { }
-            Process.Start("pkill", "-f stubs/programmer.py").WaitForExit();
-            File.Delete(link);
         }
     }
 }
