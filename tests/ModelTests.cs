@@ -1,0 +1,63 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace ProgramTool.Tests
+{
+    public class ModelTests
+    {
+        static string[] Series(FrmMain main) => Ui.Field<ComboBox>(main, "chbNSeries").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+
+        [Fact]
+        public void UpdateDownloadsTheModelListAndAFailedDownloadKeepsIt()
+        {
+            Ui.ResetData();
+            string served = Path.Combine(Path.GetTempPath(), "served");
+            Directory.CreateDirectory(served);
+            var book = new HSSFWorkbook(File.OpenRead("ProductData.xls"));
+            var row = book.GetSheetAt(0).CreateRow(book.GetSheetAt(0).LastRowNum + 1);
+            new[] { "DL-E", "5", "30W-600mA", "9" }.Select((v, i) => { row.CreateCell(i).SetCellValue(v); return 0; }).ToList();
+            using (var file = File.Create(Path.Combine(served, "ProductData.xls"))) book.Write(file);
+            File.AppendAllText(Global.SettingsFile, "ProductDataUrl=http://127.0.0.1:18089/ProductData.xls\n");
+            var server = Process.Start(new ProcessStartInfo("python3", "-m http.server 18089 --bind 127.0.0.1") { WorkingDirectory = served, UseShellExecute = false });
+            Thread.Sleep(1000);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    FrmMain main = Ui.Start();
+                    Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
+                    Assert.Contains("DL-E", Series(main));
+                    server.Kill();
+                    server.WaitForExit();
+                    Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
+                    Assert.NotEmpty(Ui.Messages);
+                    Assert.Contains("DL-E", Series(main));
+                    main.Close();
+                });
+            }
+            finally
+            {
+                if (!server.HasExited) server.Kill();
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheNameAndVersion()
+        {
+            Ui.Run(() =>
+            {
+                var about = new FrmAboutProgrammingTool();
+                about.Show();
+                Assert.Contains(about.Controls.Cast<Control>(), c => c.Text.Contains(Application.ProductVersion));
+                Assert.Contains(about.Controls.Cast<Control>(), c => c.Text == (ProgramTool.FrmMain.Aok?.Text ?? Application.ProductName));
+                about.Close();
+            });
+        }
+    }
+}
