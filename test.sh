@@ -10,7 +10,7 @@ set +e
 xvfb-run -a mono xunit.console.exe ProgramTool.Tests.dll -parallel none -noappdomain 2>&1 | tee /tmp/programtool-tests.log
 status=${PIPESTATUS[0]}
 set -e
-summary=$(grep -E "Total: [0-9]+" /tmp/programtool-tests.log | tail -1)
+summary=$(grep -a -E "Total: [0-9]+" /tmp/programtool-tests.log | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
