@@ -28,7 +28,7 @@ namespace ProgramTool
         /// <summary>图表背景色 0xRRGGBB</summary>
         public static int ChartAreasBackColor = 0xFFFFFF;
         /// <summary>图表线条色 0xRRGGBB</summary>
-        public static int ChartAreasLineColor = 0xEEE5DE;
+        public static int ChartAreasLineColor = 0x1E90FF;
         public static ProgramInterface ProgramInterface = new ProgramInterface();
         /// <summary>型号数据 ProductData.xls 的下载地址</summary>
         public static string ProductDataUrl;
