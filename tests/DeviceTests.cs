@@ -11,8 +11,14 @@ namespace ProgramTool.Tests
         internal static FrmMain Connect(int port, bool offline = false)
         {
             FrmMain main = Ui.Start();
-            common.AutoSelectCom = false;
-            Global.ProgramInterface.SerialPort = port;
+            // 高级 → 接口设置: the port, and no automatic search (it asks WMI, which only Windows answers).
+            var config = new FrmInterfaceConfig();
+            config.Show();
+            Ui.Field<ComboBox>(config, "cmbSerialPort").Text = port.ToString();
+            Ui.Field<CheckBox>(config, "chbAutoSelectCom").Checked = false;
+            config.Controls.Find("btnOK", false)[0].Select();
+            ((Button)config.Controls.Find("btnOK", false)[0]).PerformClick();
+            Assert.Contains("SerialPort=" + port, System.IO.File.ReadAllText(Global.SettingsFile));
             if (offline) Ui.Call(main, "tspmenuOffLineMode_Click", null, EventArgs.Empty);
             main.commontspbtnConnect_Click();
             var state = Ui.Field<ToolStripStatusLabel>(main, offline ? "tspstulabEncoderState" : "tspstulabDriverState");
