@@ -235,11 +235,18 @@ namespace ProgramTool
 		}
 
 		/// <summary>
-		/// 重新填充系列列表
+		/// 重新填充系列列表：型号表中的系列，以及型号对话框在产品库中另外建立的系列
 		/// </summary>
 		void UpdateProductSeriesDisplay()
 		{
 			ProductManager.PopulateComboBox_SID(chbNSeries, "Series");
+			foreach (string series in ProductManager.Products.Select(o => o.Series).Distinct())
+			{
+				if (!chbNSeries.Items.Contains(series))
+				{
+					chbNSeries.Items.Add(series);
+				}
+			}
 		}
 
 		/// <summary>

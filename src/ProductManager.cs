@@ -88,9 +88,10 @@ namespace ProgramTool
             }
         }
 
-        /// <summary>系列下的类型</summary>
+        /// <summary>系列下的类型：型号表中的，以及产品库中另外建立的</summary>
         public static List<string> GetTypes(string series)
-            => ProductDatas.Where(o => o.Series == series).Select(o => o.Type).ToList();
+            => ProductDatas.Where(o => o.Series == series).Select(o => o.Type)
+                .Concat(Store.Where(o => o.Series == series).Select(o => o.Type)).Distinct().ToList();
 
         public static string GetSIDFromExcel(string series)
             => ProductDatas.FirstOrDefault(o => o.Series == series)?.SID.ToString() ?? "";

@@ -48,6 +48,32 @@ namespace ProgramTool.Tests
         }
 
         [Fact]
+        public void TheModelDialogsAddAndDeleteStoreRecords()
+        {
+            Ui.ResetData();
+            Ui.Run(() =>
+            {
+                FrmMain main = Ui.Start();
+                StartupTests.Choose(main, "DL-A", "40W-700mA");
+                var add = new FrmAddModel();
+                add.Show();
+                Ui.Field<TextBox>(add, "txtSeries").Text = "DL-F";
+                Ui.Field<TextBox>(add, "txtType").Text = "20W-700mA";
+                Ui.Field<Button>(add, "btnOK").PerformClick();
+                Ui.Call(main, "UpdateProductSeriesDisplay");
+                StartupTests.Choose(main, "DL-F", "20W-700mA");
+                Assert.Equal("0.7", StartupTests.Text(Ui.Field<ProgramTool.Forms.FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
+
+                var delete = new FrmDelModel();
+                delete.Show();
+                Ui.Field<ListBox>(delete, "lstProducts").SelectedItem = "DL-F | 20W-700mA";
+                Ui.Field<Button>(delete, "btnOK").PerformClick();
+                Assert.Null(ProductManager.GetProductpar("DL-F", "20W-700mA"));
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void AboutShowsTheNameAndVersion()
         {
             Ui.Run(() =>
