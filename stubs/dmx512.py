@@ -14,13 +14,7 @@ JSON after every change.
 """
 import argparse, json, os, select, sys
 
-def modbus(data):
-    crc = 0xFFFF
-    for b in data:
-        crc ^= b
-        for _ in range(8):
-            crc = (crc >> 1) ^ 0xA001 if crc & 1 else crc >> 1
-    return crc
+from programmer import crc16 as modbus
 
 def xmodem(data):
     crc = 0

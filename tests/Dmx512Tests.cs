@@ -31,7 +31,7 @@ namespace ProgramTool.Tests
         static void Click(DMX512 window, string button)
         {
             Ui.Field<Button>(window, button).PerformClick();
-            Ui.Pump(700);
+            Ui.Pump(1000);
         }
 
         static NumericUpDown Number(DMX512 window, string name) => Ui.Field<NumericUpDown>(window, name);
