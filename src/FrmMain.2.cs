@@ -591,21 +591,9 @@ namespace ProgramTool
 
                 // Which device must be online depends on the run mode: the power driver itself, or
                 // the offline programmer.
-                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
+                if (!LinkUpForMode())
                 {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
-                    {
-                        MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
-                        return;
-                    }
-                }
-                else
-                {
-                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
-                    {
-                        MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
-                        return;
-                    }
+                    return;
                 }
 
                 // The read runs on a worker thread behind a progress display. The handler is
@@ -621,6 +609,30 @@ namespace ProgramTool
             {
                 chbNType.SelectedIndexChanged += chbNType_SelectedIndexChanged;
             }
+        }
+
+        /// <summary>
+        /// Whether the link the run mode uses is up; otherwise the offline message is shown.
+        /// </summary>
+        private bool LinkUpForMode()
+        {
+            if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
+            {
+                if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
+                {
+                    MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
+                    return false;
+                }
+            }
+            else
+            {
+                if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
+                {
+                    MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
+                    return false;
+                }
+            }
+            return true;
         }
 
 		private void tspbtnWrite_Click(object sender, EventArgs e)
