@@ -591,9 +591,21 @@ namespace ProgramTool
 
                 // Which device must be online depends on the run mode: the power driver itself, or
                 // the offline programmer.
-                if (!LinkUpForMode())
+                if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
                 {
-                    return;
+                    if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
+                    {
+                        MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
+                        return;
+                    }
+                }
+                else
+                {
+                    if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
+                    {
+                        MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
+                        return;
+                    }
                 }
 
                 // The read runs on a worker thread behind a progress display. The handler is
@@ -609,30 +621,6 @@ namespace ProgramTool
             {
                 chbNType.SelectedIndexChanged += chbNType_SelectedIndexChanged;
             }
-        }
-
-        /// <summary>
-        /// Whether the link the run mode uses is up; otherwise the offline message is shown.
-        /// </summary>
-        private bool LinkUpForMode()
-        {
-            if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
-            {
-                if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
-                {
-                    MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
-                    return false;
-                }
-            }
-            else
-            {
-                if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
-                {
-                    MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
-                    return false;
-                }
-            }
-            return true;
         }
 
 		private void tspbtnWrite_Click(object sender, EventArgs e)

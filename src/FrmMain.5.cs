@@ -439,12 +439,14 @@ namespace ProgramTool
 		private void tspmenuOnLineMode_Click(object sender, EventArgs e)
 		{
 			ProgramDeviceManager.SetMode(ProgramDeviceRumMode.ON);
+			listBoxCtrlEnable(false);
 			Set_onlineProgram_option_to_UI();
 		}
 
 		private void tspmenuOffLineMode_Click(object sender, EventArgs e)
 		{
 			ProgramDeviceManager.SetMode(ProgramDeviceRumMode.OFF);
+			listBoxCtrlEnable(true);
 			Set_onlineProgram_option_to_UI();
 		}
 
@@ -493,6 +495,7 @@ namespace ProgramTool
 				{
 					client.DownloadFile(Global.ProductDataUrl ?? url, temp);
 				}
+				ProductManager.GetProductData(temp);
 				File.Copy(temp, Path.Combine(Application.StartupPath, saveFileName), true);
 				ProductManager.GetProductData();
 				UpdateProductSeriesDisplay();

@@ -19,9 +19,21 @@ namespace ProgramTool
 		{
 			try
 			{
-				if (!LinkUpForMode())
+				if (ProgramDeviceManager.ProgramDeviceInfo.RunMode == ProgramDeviceRumMode.ON)
 				{
-					return;
+					if (ProgramDeviceManager.ProgramDeviceInfo.PowerDriverStatus != DeviceStatus.已连接)
+					{
+						MessageBox.Show((string)Global.GlobalLanguageHashtable["msgDriverOffline".ToLower()]);
+						return;
+					}
+				}
+				else
+				{
+					if (ProgramDeviceManager.ProgramDeviceInfo.OffLineProgramStatus != DeviceStatus.已连接)
+					{
+						MessageBox.Show((string)Global.GlobalLanguageHashtable["msgEncoderOffline".ToLower()]);
+						return;
+					}
 				}
 				ThreadRun.ShowProcessing((string)Global.GlobalLanguageHashtable["msgWriting".ToLower()], this, new ParameterizedThreadStart(WriteToDevice), null);
 			}

@@ -50,11 +50,11 @@ namespace ProgramTool
             }
         }
 
-        /// <summary>读取 ProductData.xls 第一张表：Series | SID | Type | MID</summary>
-        public static void GetProductData()
+        /// <summary>读取型号表（默认 ProductData.xls）第一张表：Series | SID | Type | MID</summary>
+        public static void GetProductData(string file = null)
         {
             var list = new List<ProductData>();
-            using (var stream = new FileStream(ProductDataFile, FileMode.Open, FileAccess.Read))
+            using (var stream = new FileStream(file ?? ProductDataFile, FileMode.Open, FileAccess.Read))
             {
                 ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
                 IRow header = sheet.GetRow(0);

@@ -5,15 +5,15 @@ using System.Windows.Forms;
 
 namespace CCWin.SkinClass
 {
-    public enum ControlState { Normal, Hover, Pressed, Focused }
-    public enum RoundStyle { None, All, Left, Right, Top, Bottom }
+    public enum ControlState { Normal, Focused }
+    public enum RoundStyle { All }
 }
 
 namespace CCWin.SkinControl
 {
     using CCWin.SkinClass;
 
-    public enum AnimationType { Custom, Rotate, HorizSlide, VertSlide, Scale, ScaleAndRotate, HorizSlideAndRotate, ScaleAndHorizSlide, Transparent, Leaf, Mosaic, Particles, VertBlind, HorizBlind }
+    public enum AnimationType { HorizSlide }
 
     public class SkinCheckBox : CheckBox
     {
@@ -41,7 +41,7 @@ namespace CCWin.SkinControl
 
     public class SkinTabControl : TabControl
     {
-        public enum ePageImagePosition { Left, Right, Top, Bottom }
+        public enum ePageImagePosition { Left }
         public AnimationType AnimatorType { get; set; }
         public Color ArrowBaseColor { get; set; }
         public Color ArrowBorderColor { get; set; }

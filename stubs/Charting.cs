@@ -9,20 +9,15 @@ using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum SeriesChartType { Point, Line }
-    public enum ChartValueType { Auto, Double, DateTime }
-    public enum IntervalAutoMode { FixedCount, VariableCount }
-    public enum DateTimeIntervalType { Auto, Number, Hours, Minutes }
+    public enum SeriesChartType { Line }
+    public enum ChartValueType { Double, DateTime }
+    public enum IntervalAutoMode { VariableCount }
+    public enum DateTimeIntervalType { Auto, Hours }
 
     public class NamedList<T> : List<T>
     {
-        readonly Func<T, string> name;
-        readonly Func<string, T> make;
         internal Action Changed;
-        internal NamedList(Func<T, string> name, Func<string, T> make) { this.name = name; this.make = make; }
-        public T this[string key] => this.First(o => name(o) == key);
         public new void Add(T item) { base.Add(item); Changed?.Invoke(); }
-        public T Add(string key) { var o = make(key); Add(o); return o; }
     }
 
     public class Grid { public Color LineColor { get; set; } = Color.LightGray; }
@@ -43,7 +38,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class ChartArea
     {
         public ChartArea() { Axes = new[] { AxisX, AxisY }; }
-        public ChartArea(string name) : this() { Name = name; }
         public string Name { get; set; } = "";
         public Color BackColor { get; set; } = Color.White;
         public Axis AxisX { get; } = new Axis();
@@ -53,8 +47,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend
     {
-        public Legend() { }
-        public Legend(string name) { Name = name; }
         public string Name { get; set; } = "";
         public bool Enabled { get; set; } = true;
     }
@@ -80,8 +72,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Series
     {
-        public Series() { }
-        public Series(string name) { Name = name; }
         public string Name { get; set; } = "";
         public string Legend { get; set; } = "";
         public string ChartArea { get; set; } = "";
@@ -97,9 +87,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Chart()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
-            Series = new NamedList<Series>(s => s.Name, n => new Series(n));
-            ChartAreas = new NamedList<ChartArea>(a => a.Name, n => new ChartArea(n));
-            Legends = new NamedList<Legend>(l => l.Name, n => new Legend(n));
+            Series = new NamedList<Series>();
+            ChartAreas = new NamedList<ChartArea>();
+            Legends = new NamedList<Legend>();
             Series.Changed = () => { foreach (var s in Series) s.Points.Changed = Invalidate; Invalidate(); };
             ChartAreas.Changed = Invalidate;
         }

@@ -32,8 +32,7 @@ namespace FEDM.Core
 
         public class HmTableGroup
         {
-            public uint Size { get; private set; }
-            public int SetSize(uint size) { Size = size; return 0; }
+            public int SetSize(uint size) => 0;
         }
 
         public class PortGroup

@@ -8,7 +8,7 @@ socat can put it behind a pseudo-terminal:
 Memory: the driver's factory and user EEPROM and RAM (768 bytes each, banks 0x000/0x100/0x200 for
 the main, Sf and Sc channels) and the programmer's factory (1024 B) and user (9216 B) areas.
 At start the driver holds a product of the shipped store and the programmer two stored
-configurations. Options: --three (three-channel data), --store FILE, --state FILE (the memories
+configurations. Options: --three (three-channel data), --state FILE (the memories
 are written there as JSON after every change). SIGUSR1 takes the driver away or puts it back.
 """
 import argparse, json, os, signal, sys, xml.etree.ElementTree as ET
@@ -96,11 +96,10 @@ class Device:
 def main():
     parser = argparse.ArgumentParser()
     here = os.path.dirname(os.path.abspath(__file__))
-    parser.add_argument("--store", default=None)
     parser.add_argument("--three", action="store_true")
     parser.add_argument("--state", default=None)
     args = parser.parse_args()
-    store = args.store or os.path.join(here, "..", "src", "ImportantFile", "ProductStore_Three.xml" if args.three else "ProductStore_Single.xml")
+    store = os.path.join(here, "..", "src", "ImportantFile", "ProductStore_Three.xml" if args.three else "ProductStore_Single.xml")
     device = Device(store, args.three, args.state)
 
     def toggle(signum, frame_):

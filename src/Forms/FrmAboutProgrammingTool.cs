@@ -14,7 +14,7 @@ namespace ProgramTool
             Name = "FrmAboutProgrammingTool";
             Text = "关于编程工具";
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MaximizeBox = false;
             MinimizeBox = false;
             ClientSize = new Size(320, 120);
