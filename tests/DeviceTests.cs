@@ -108,7 +108,9 @@ namespace ProgramTool.Tests
                     Assert.Equal("12", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtVccVol"));
                     Assert.Equal("48", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtOutVol"));
                     main.ReadParameterInRealTime("InternalTemperature");
-                    Assert.NotEqual("", StartupTests.Text(Ui.Field<FrmOTPSetup>(main, "FrmOTPSetup"), "InSideTempValue"));
+                    // AD 1500 of 4095 with the NTC (10 kΩ, B 3380) on the upper side of a 10 kΩ divider:
+                    // 10 × 2595 / 1500 = 17.3 kΩ, which is 11.3 °C.
+                    Assert.Equal("11", StartupTests.Text(Ui.Field<FrmOTPSetup>(main, "FrmOTPSetup"), "InSideTempValue"));
 
                     // The dimming-test group is shown in the factory edition only; its button's handler is called.
                     Ui.Call(Ui.Field<FrmDimmingModeSettings>(main, "FrmDimmingModeSettings"), "buttonMidPerc_Click", null, EventArgs.Empty);
@@ -164,8 +166,13 @@ namespace ProgramTool.Tests
             {
                 Ui.Run(() =>
                 {
-                    FrmMain main = Connect(7, offline: true);
+                    FrmMain main = Connect(7);
                     var list = Ui.Field<ListBox>(main, "listBox1");
+                    // 离线模式 through its menu with the link up.
+                    Ui.Call(main, "tspmenuOffLineMode_Click", null, EventArgs.Empty);
+                    Assert.True(list.Enabled);
+                    Assert.True(Ui.Field<ToolStripItem>(main, "tspbtnAddConfigs").Enabled);
+                    Assert.True(Ui.Field<ToolStripItem>(main, "tspbtnDelConfigs").Enabled);
                     main.commontspbtnRead_Click();
                     list.SelectedIndex = 0;
                     Ui.Call(main, "tspbtnDelConfigs_Click", null, EventArgs.Empty);

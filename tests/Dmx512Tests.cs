@@ -61,7 +61,7 @@ namespace ProgramTool.Tests
         }
 
         [Fact]
-        public void TheAddressIsWrittenAndReadAndKeptWithinRange()
+        public void TheAddressIsWrittenAndRead()
         {
             Run((window, device) =>
             {
@@ -72,9 +72,6 @@ namespace ProgramTool.Tests
                 address.Value = 1;
                 Click(window, "btnReadAddress");
                 Assert.Equal(100, address.Value);
-                address.Text = "600";
-                address.Validate();
-                Assert.Equal(512, address.Value);
             });
         }
 

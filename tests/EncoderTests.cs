@@ -79,7 +79,7 @@ namespace ProgramTool.Tests
             return suffixes.Select(s => par.GetType().GetProperty(member + s)).First(p => p != null);
         }
 
-        static void RoundTrip(uint layout, string store)
+        static void RoundTrip(uint layout)
         {
             FrmStartInterface.productModeUiInterfaceSelect = layout;
             NTCTableManager.LoadingToMemory();
@@ -111,10 +111,10 @@ namespace ProgramTool.Tests
         }
 
         [Fact]
-        public void EveryPageValueSurvivesEncodeAndDecodeInTheSingleLayout() => RoundTrip(0, "Single");
+        public void EveryPageValueSurvivesEncodeAndDecodeInTheSingleLayout() => RoundTrip(0);
 
         [Fact]
-        public void EveryChannelsValueSurvivesEncodeAndDecodeInTheThreeChannelLayout() => RoundTrip(1, "Three");
+        public void EveryChannelsValueSurvivesEncodeAndDecodeInTheThreeChannelLayout() => RoundTrip(1);
 
         [Fact]
         public void TimingLevelsAndCalibrationPointsAreWrittenBack()

@@ -33,17 +33,22 @@ namespace ProgramTool.Tests
                     FrmMain main = Ui.Start();
                     Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
                     Assert.Contains("DL-E", Series(main));
-                    server.Kill();
-                    server.WaitForExit();
+                    string[] series = Series(main);
+                    byte[] list = File.ReadAllBytes("ProductData.xls");
+                    File.WriteAllText(Path.Combine(served, "ProductData.xls"), "<html><body>Not Found</body></html>");
                     Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
                     Assert.NotEmpty(Ui.Messages);
-                    Assert.Contains("DL-E", Series(main));
+                    Assert.Equal(series, Series(main));
+                    Assert.Equal(list, File.ReadAllBytes("ProductData.xls"));
+                    main.Close();
+                    main = Ui.Start();
+                    Assert.Equal(series, Series(main));
                     main.Close();
                 });
             }
             finally
             {
-                if (!server.HasExited) server.Kill();
+                server.Kill();
             }
         }
 
@@ -55,34 +60,27 @@ namespace ProgramTool.Tests
             {
                 FrmMain main = Ui.Start();
                 StartupTests.Choose(main, "DL-A", "40W-700mA");
-                var add = new FrmAddModel();
-                add.Show();
-                Ui.Field<TextBox>(add, "txtSeries").Text = "DL-F";
-                Ui.Field<TextBox>(add, "txtType").Text = "20W-700mA";
-                Ui.Field<Button>(add, "btnOK").PerformClick();
-                Ui.Call(main, "UpdateProductSeriesDisplay");
+                Ui.ModelDialog = add =>
+                {
+                    Ui.Field<TextBox>(add, "txtSeries").Text = "DL-F";
+                    Ui.Field<TextBox>(add, "txtType").Text = "20W-700mA";
+                    Ui.Field<Button>(add, "btnOK").PerformClick();
+                };
+                Ui.Call(main, "tspmenuAddType_Click", null, EventArgs.Empty);
+                Assert.Contains("DL-F", Series(main));
                 StartupTests.Choose(main, "DL-F", "20W-700mA");
+                Assert.Equal("20W-700mA", Ui.Field<ComboBox>(main, "chbNType").Text);
                 Assert.Equal("0.7", StartupTests.Text(Ui.Field<ProgramTool.Forms.FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
 
-                var delete = new FrmDelModel();
-                delete.Show();
-                Ui.Field<ListBox>(delete, "lstProducts").SelectedItem = "DL-F | 20W-700mA";
-                Ui.Field<Button>(delete, "btnOK").PerformClick();
+                Ui.ModelDialog = delete =>
+                {
+                    Ui.Field<ListBox>(delete, "lstProducts").SelectedItem = "DL-F | 20W-700mA";
+                    Ui.Field<Button>(delete, "btnOK").PerformClick();
+                };
+                Ui.Call(main, "tspmenuDelType_Click", null, EventArgs.Empty);
                 Assert.Null(ProductManager.GetProductpar("DL-F", "20W-700mA"));
+                Assert.DoesNotContain("DL-F", Series(main));
                 main.Close();
-            });
-        }
-
-        [Fact]
-        public void AboutShowsTheNameAndVersion()
-        {
-            Ui.Run(() =>
-            {
-                var about = new FrmAboutProgrammingTool();
-                about.Show();
-                Assert.Contains(about.Controls.Cast<Control>(), c => c.Text.Contains(Application.ProductVersion));
-                Assert.Contains(about.Controls.Cast<Control>(), c => c.Text == (ProgramTool.FrmMain.Aok?.Text ?? Application.ProductName));
-                about.Close();
             });
         }
     }

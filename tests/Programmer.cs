@@ -13,7 +13,7 @@ namespace ProgramTool.Tests
     public class StandIn : IDisposable
     {
         readonly Process socat;
-        readonly string link, script;
+        readonly string link;
         protected readonly string state;
 
         public StandIn(string scriptName, string link, string arguments = "")
@@ -21,7 +21,7 @@ namespace ProgramTool.Tests
             this.link = link;
             state = Path.Combine(Path.GetTempPath(), scriptName + ".json");
             File.Delete(state);
-            script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/" + scriptName));
+            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/" + scriptName));
             socat = Process.Start(new ProcessStartInfo("socat",
                 $"PTY,link={link},raw,echo=0 \"EXEC:python3 {script} --state {state}{arguments}\"") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(state); i++) Thread.Sleep(50);
@@ -29,11 +29,23 @@ namespace ProgramTool.Tests
 
         public string State => File.ReadAllText(state);
 
+        /// <summary>The stand-in's own process, which socat started as its child.</summary>
+        protected int ScriptId => int.Parse(File.ReadAllText($"/proc/{socat.Id}/task/{socat.Id}/children").Trim().Split(' ')[0]);
+
+        /// <summary>Ends this stand-in and its socat by their ids, and removes the link.</summary>
         public void Dispose()
         {
-            try { socat.Kill(); socat.WaitForExit(2000); } catch (InvalidOperationException) { }
-            Process.Start("pkill", "-f " + script).WaitForExit();
-            File.Delete(link);
+            try
+            {
+                // The stand-in first; socat then ends by itself.
+                try { Process.GetProcessById(ScriptId).Kill(); }
+                catch (Exception) { } // it has ended already
+                if (!socat.WaitForExit(2000)) socat.Kill();
+            }
+            finally
+            {
+                File.Delete(link);
+            }
         }
     }
 
@@ -56,8 +68,7 @@ namespace ProgramTool.Tests
         /// <summary>Takes the driver away from the programmer, or puts it back.</summary>
         public void ToggleDriver()
         {
-            foreach (var p in Process.GetProcesses().Where(p => { try { return p.ProcessName.StartsWith("python"); } catch { return false; } }))
-                Process.Start("kill", "-USR1 " + p.Id).WaitForExit();
+            Process.Start("kill", "-USR1 " + ScriptId).WaitForExit();
         }
     }
 }

@@ -112,6 +112,7 @@ namespace ProgramTool.Tests
                 var current = Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent");
                 Ui.Field<Control>(current, "txtDefaultOutputCurrent").Text = "0.9";
                 Ui.Field<Button>(main, "btnSecondaryWayFixed").PerformClick();
+                Assert.Equal("0.525", StartupTests.Text(current, "txtDefaultOutputCurrent"));
                 Ui.Field<Control>(current, "txtDefaultOutputCurrent").Text = "0.5";
                 Ui.Field<Button>(main, "btnMainWay").PerformClick();
                 Assert.Equal("0.9", StartupTests.Text(current, "txtDefaultOutputCurrent"));

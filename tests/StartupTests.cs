@@ -39,22 +39,6 @@ namespace ProgramTool.Tests
         }
 
         [Fact]
-        public void ThreeChannelLayoutShowsEachChannelsValues()
-        {
-            Ui.ResetData();
-            Ui.Run(() =>
-            {
-                FrmMain main = Ui.Start();
-                Choose(main, "DL-C3", "60W-1050mA(3CH)");
-                var current = Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent");
-                Assert.Equal("1.05", Text(current, "txtDefaultOutputCurrent"));
-                Ui.Field<Button>(main, "btnSecondaryWayFixed").PerformClick();
-                Assert.Equal("0.525", Text(current, "txtDefaultOutputCurrent"));
-                main.Close();
-            }, layout: 1);
-        }
-
-        [Fact]
         public void ATypeTheStoreLacksGivesTheMessage()
         {
             Ui.ResetData();

@@ -20,6 +20,8 @@ namespace ProgramTool.Tests
         /// <summary>The file that an open or save dialog chooses.</summary>
         public static string FileName;
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>Answers a model dialog (FrmAddModel, FrmDelModel, FrmUpdateModel) that the test opens.</summary>
+        public static Action<Form> ModelDialog;
         static readonly string Source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src"));
 
         /// <summary>Puts back the shipped data files and settings.</summary>
@@ -48,6 +50,7 @@ namespace ProgramTool.Tests
             });
             Layout = layout;
             Messages.Clear();
+            ModelDialog = null;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             if (!thread.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("the UI thread did not finish");
@@ -67,6 +70,10 @@ namespace ProgramTool.Tests
                     var all = Descendants(form).ToList();
                     all.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = FileName;
                     all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
+                }
+                else if (form is FrmModelBase && ModelDialog != null)
+                {
+                    ModelDialog(form);
                 }
                 else if (form.GetType().Name.Contains("MessageBox"))
                 {
