@@ -32,8 +32,8 @@ namespace ProgramTool.Tests
                 {
                     FrmMain main = Ui.Start();
                     Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
-                    Assert.Contains("DL-E", Series(main));
                     string[] series = Series(main);
+                    Assert.Contains("DL-E", series);
                     byte[] list = File.ReadAllBytes("ProductData.xls");
                     File.WriteAllText(Path.Combine(served, "ProductData.xls"), "<html><body>Not Found</body></html>");
                     Ui.Call(main, "tspmenuUpdateModel_Click", null, EventArgs.Empty);
