@@ -130,6 +130,14 @@ namespace ProgramTool.Tests
             ProductConfigData back = ModeConvertManager.ProductParToProductConfigData(ModeConvertManager.ProductConfigDataToProductPar(stored, cfg));
             Assert.Equal(cfg.TimingDimmingPar.DimmingConfig1[2], back.TimingDimmingPar.DimmingConfig1[2]);
             Assert.Equal(cfg.CalibrationPar.CUVRE, back.CalibrationPar.CUVRE);
+
+            // A product without a version is read as compensation mode whatever byte 47 holds.
+            ProductPar unversioned = ProductManager.DeserializeProductPar(stored);
+            unversioned.Version = null;
+            string[] f1 = unversioned.FacBlock1.Split(',');
+            f1[47] = (Convert.ToByte(f1[47], 16) | 0x40).ToString("X2");
+            unversioned.FacBlock1 = string.Join(",", f1);
+            Assert.True(ModeConvertManager.ProductParToProductConfigData(unversioned).CalibrationPar.CurrentCompensationMode);
         }
     }
 }

@@ -2422,6 +2422,7 @@ namespace ProgramTool.BLL
                     int b = Convert.ToByte(FacBlock1Strs[47], 16);
                     b = (b & ~0x40);
                     FacBlock1Strs[47] = b.ToString("X2");
+                    BK1_INDEX_SYS47 = (byte)b;
                 }
 
                 // P 功率数值
