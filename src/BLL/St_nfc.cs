@@ -87,9 +87,10 @@ namespace ProgramTool.BLL
                 {
                     bytes[count++] = value;
                 }
-                else
+                else if (!string.IsNullOrWhiteSpace(parts[i]))
                 {
                     Console.WriteLine("byte.TryParse false =" + parts[i]);
+                    return null;
                 }
             }
             // 去除多余的字节，确保返回的数组长度与输入的字符数量匹配
@@ -170,6 +171,7 @@ namespace ProgramTool.BLL
                 }
             }
 
+            if (fac_block0 == null || fac_block1 == null || user_block0 == null || user_block1 == null) { return (Parsing_xml_status.ORHERS_ERROR, null); }
             // 将四个数组连接成一个新的数组
             xml_data = fac_block0.Concat(fac_block1).Concat(user_block0).Concat(user_block1).ToArray();
             return (Parsing_xml_status.OK, xml_data);
