@@ -812,6 +812,7 @@ namespace ProgramTool
         /// </summary>
         private void ComboBox_DropDown(object sender, EventArgs e)
         {
+            string prevPort = cboPort.SelectedItem?.ToString();
             //// Release the serial port resource
             if (sp != null)
             {
@@ -833,6 +834,12 @@ namespace ProgramTool
                     cboPort.Items.Add(s);
                 }
 
+            }
+            // Restores the previous selection, which reopens the port through
+            // cboPort_SelectedIndexChanged even if the list is closed without a choice.
+            if (prevPort != null && cboPort.Items.Contains(prevPort))
+            {
+                cboPort.SelectedItem = prevPort;
             }
         }
 
