@@ -121,5 +121,23 @@ namespace ProgramTool.Tests
                 main.Close();
             }, layout: 1);
         }
+
+        [Fact]
+        public void TheTimingChartGivesLevelSixWhatTheOtherLevelsLeaveOfAHundred()
+        {
+            Ui.Run(() =>
+            {
+                FrmStartInterface.productModeUiInterfaceSelect = 0;
+                var par = new Models.Pars.TimingDimmingPar { Mode = 2 };
+                int[] holding = { 20, 20, 20, 20, 10, 10 };
+                for (int i = 0; i < 6; i++) par.DimmingConfig2[i].HoldingTime = holding[i];
+                var chart = new FrmConfigTimingDimmingChart();
+                chart.SetPar(par);
+                chart.Show();
+                Ui.Field<Control>(chart, "txtLevel1HoldingTimeH").Text = "30";
+                Assert.Equal("0", Ui.Field<Control>(chart, "txtLevel6HoldingTimeH").Text);
+                chart.Close();
+            });
+        }
     }
 }

@@ -25,10 +25,9 @@ namespace ProgramTool.Forms {
             if (FrmStartInterface.productModeUiInterfaceSelect == 1) {
                 //判断哪一路被选中
                 if (FrmMain.mainWaySelected) {
-                    // The running total adds each level's HoldingTime as it stood before this
-                    // call, because the addition comes before the new value is read from the box.
-                    // A level is written from its box only while that total stays within the
-                    // limit; otherwise it is set to 0.
+                    // The running total adds each new holding time read from the boxes, and a value
+                    // that would take it over the mode's limit (100, or 1140 minutes) is stored as
+                    // 0 and not counted.
                     int timeSumTemp = 0;
                     for (int i = 0; i < 6; i++) {
                         UITextBox txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "Dimming", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
@@ -48,9 +47,9 @@ namespace ProgramTool.Forms {
                             // Only levels 1..5 take their holding value from the box. Level 6 is
                             // not read from input.
                             if (i < 5) {
-                                timeSumTemp += TimingDimmingPar.DimmingConfig2[i].HoldingTime;
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                 if (timeSumTemp <= 100) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2[i].HoldingTime = int.Parse(txtLevel_x.Text);
                                     }
@@ -59,12 +58,12 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
+                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                     TimingDimmingPar.DimmingConfig2[i].HoldingTime = 0;
                                 }
                             }
-                            // Level 6 receives whatever is left of 100. For example, a prior total
-                            // of 20+20+20+20+10 = 90 gives level 6 a value of 10. It becomes
-                            // negative if that total is over 100.
+                            // Level 6 receives whatever is left of 100. For example, a total of
+                            // 20+20+20+20+10 = 90 gives level 6 a value of 10.
                             if (i == 5) { // 最后一级图表自动增加
                                 TimingDimmingPar.DimmingConfig2[i].HoldingTime = 100 - timeSumTemp;
                             }
@@ -93,28 +92,27 @@ namespace ProgramTool.Forms {
                             // i is at most 5 in this loop, so this test always holds and all six
                             // levels take their holding time from the boxes.
                             if (i < 6) {
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                if (txtLevel_x.Text != "") {
+                                    // Holding time is stored in minutes: hours * 60, plus
+                                    // minutes below. For example, 2 h 30 min gives 150.
+                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
+                                }
+                                else {
+                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
+                                }
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                // Minutes of 60 or more are dropped silently rather than
+                                // carried into the hour. For example, 1 h 75 min is stored as
+                                // 60.
+                                if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
+                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime += int.Parse(txtLevel_x.Text);
+                                }
                                 timeSumTemp += TimingDimmingPar.DimmingConfig1[i].HoldingTime;
                                 // 1140 is the total timing limit used for DimmingConfig1 holding
                                 // times, also checked in IsDataRightful and ParAutoAdjust.
-                                if (timeSumTemp <= 1140) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    if (txtLevel_x.Text != "") {
-                                        // Holding time is stored in minutes: hours * 60, plus
-                                        // minutes below. For example, 2 h 30 min gives 150.
-                                        TimingDimmingPar.DimmingConfig1[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
-                                    }
-                                    else {
-                                        TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
-                                    }
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    // Minutes of 60 or more are dropped silently rather than
-                                    // carried into the hour. For example, 1 h 75 min is stored as
-                                    // 60.
-                                    if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
-                                        TimingDimmingPar.DimmingConfig1[i].HoldingTime += int.Parse(txtLevel_x.Text);
-                                    }
-                                }
-                                else {
+                                if (timeSumTemp > 1140) {
+                                    timeSumTemp -= TimingDimmingPar.DimmingConfig1[i].HoldingTime;
                                     TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
                                 }
                             }
@@ -146,9 +144,9 @@ namespace ProgramTool.Forms {
                                 TimingDimmingPar.DimmingConfig1_Sf[i].Dimming = 0;
                             }
                             if (i < 5) {
-                                timeSumTemp += TimingDimmingPar.DimmingConfig2_Sf[i].HoldingTime;
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                 if (timeSumTemp <= 100) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2_Sf[i].HoldingTime = int.Parse(txtLevel_x.Text);
                                     }
@@ -157,6 +155,7 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
+                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                     TimingDimmingPar.DimmingConfig2_Sf[i].HoldingTime = 0;
                                 }
                             }
@@ -184,21 +183,20 @@ namespace ProgramTool.Forms {
                             }
 
                             if (i < 6) {
-                                timeSumTemp += TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime;
-                                if (timeSumTemp <= 1140) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    if (txtLevel_x.Text != "") {
-                                        TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
-                                    }
-                                    else {
-                                        TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime = 0;
-                                    }
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
-                                        TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime += int.Parse(txtLevel_x.Text);
-                                    }
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                if (txtLevel_x.Text != "") {
+                                    TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
                                 }
                                 else {
+                                    TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime = 0;
+                                }
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
+                                    TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime += int.Parse(txtLevel_x.Text);
+                                }
+                                timeSumTemp += TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime;
+                                if (timeSumTemp > 1140) {
+                                    timeSumTemp -= TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime;
                                     TimingDimmingPar.DimmingConfig1_Sf[i].HoldingTime = 0;
                                 }
                             }
@@ -230,9 +228,9 @@ namespace ProgramTool.Forms {
                                 TimingDimmingPar.DimmingConfig1_Sc[i].Dimming = 0;
                             }
                             if (i < 5) {
-                                timeSumTemp += TimingDimmingPar.DimmingConfig2_Sc[i].HoldingTime;
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                 if (timeSumTemp <= 100) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2_Sc[i].HoldingTime = int.Parse(txtLevel_x.Text);
                                     }
@@ -241,6 +239,7 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
+                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                     TimingDimmingPar.DimmingConfig2_Sc[i].HoldingTime = 0;
                                 }
                             }
@@ -268,21 +267,20 @@ namespace ProgramTool.Forms {
                             }
 
                             if (i < 6) {
-                                timeSumTemp += TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime;
-                                if (timeSumTemp <= 1140) {
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    if (txtLevel_x.Text != "") {
-                                        TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
-                                    }
-                                    else {
-                                        TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime = 0;
-                                    }
-                                    txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                    if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
-                                        TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime += int.Parse(txtLevel_x.Text);
-                                    }
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                if (txtLevel_x.Text != "") {
+                                    TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
                                 }
                                 else {
+                                    TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime = 0;
+                                }
+                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                                if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
+                                    TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime += int.Parse(txtLevel_x.Text);
+                                }
+                                timeSumTemp += TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime;
+                                if (timeSumTemp > 1140) {
+                                    timeSumTemp -= TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime;
                                     TimingDimmingPar.DimmingConfig1_Sc[i].HoldingTime = 0;
                                 }
                             }
@@ -316,9 +314,9 @@ namespace ProgramTool.Forms {
                             TimingDimmingPar.DimmingConfig1[i].Dimming = 0;
                         }
                         if (i < 5) {
-                            timeSumTemp += TimingDimmingPar.DimmingConfig2[i].HoldingTime;
+                            txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                            timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                             if (timeSumTemp <= 100) {
-                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                                 if (txtLevel_x.Text != "") {
                                     TimingDimmingPar.DimmingConfig2[i].HoldingTime = int.Parse(txtLevel_x.Text);
                                 }
@@ -327,6 +325,7 @@ namespace ProgramTool.Forms {
                                 }
                             }
                             else {
+                                timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
                                 TimingDimmingPar.DimmingConfig2[i].HoldingTime = 0;
                             }
                         }
@@ -354,21 +353,20 @@ namespace ProgramTool.Forms {
                         }
 
                         if (i < 6) {
-                            timeSumTemp += TimingDimmingPar.DimmingConfig1[i].HoldingTime;
-                            if (timeSumTemp <= 1140) {
-                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                if (txtLevel_x.Text != "") {
-                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
-                                }
-                                else {
-                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
-                                }
-                                txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
-                                    TimingDimmingPar.DimmingConfig1[i].HoldingTime += int.Parse(txtLevel_x.Text);
-                                }
+                            txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                            if (txtLevel_x.Text != "") {
+                                TimingDimmingPar.DimmingConfig1[i].HoldingTime = int.Parse(txtLevel_x.Text) * 60;
                             }
                             else {
+                                TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
+                            }
+                            txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeM", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                            if (txtLevel_x.Text != "" && int.Parse(txtLevel_x.Text) < 60) {
+                                TimingDimmingPar.DimmingConfig1[i].HoldingTime += int.Parse(txtLevel_x.Text);
+                            }
+                            timeSumTemp += TimingDimmingPar.DimmingConfig1[i].HoldingTime;
+                            if (timeSumTemp > 1140) {
+                                timeSumTemp -= TimingDimmingPar.DimmingConfig1[i].HoldingTime;
                                 TimingDimmingPar.DimmingConfig1[i].HoldingTime = 0;
                             }
                         }
@@ -489,10 +487,9 @@ namespace ProgramTool.Forms {
                         }
                     }
                 }
-                // This uses timeSum from before the trim. Once trimming has happened, timeSum is
-                // above 100 and level 6 is set to a negative value. For example, a total of 110
-                // gives level 6 a value of -10. Without trimming, level 6 gets the true remainder.
-                TimingDimmingPar.DimmingConfig2[5].HoldingTime = 100 - timeSum; // 最后一级图表自动增加
+                // Once trimming has happened the five levels total exactly 100, so level 6 gets 0.
+                // Without trimming, level 6 gets the true remainder.
+                TimingDimmingPar.DimmingConfig2[5].HoldingTime = 100 - Math.Min(timeSum, 100); // 最后一级图表自动增加
             }
         }
 
