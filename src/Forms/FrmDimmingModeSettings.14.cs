@@ -1,6 +1,7 @@
 using Sunny.UI;
 using ProgramTool.Models.Pars;
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -71,13 +72,12 @@ namespace ProgramTool.Forms
 
         private void skTintingTemperatureValid_CheckedChanged(object sender, EventArgs e)
         {
-            // The chart's visibility and colour follow the group, and the chart is redrawn after
+            // The chart's visibility and colour follow the check box, and the chart is redrawn after
             // either change.
             grTintingTemperatureSet.Visible = skTintingTemperatureValid.Checked; //如果此控件处于活动状态，则为 true；否则为 false。 false功能隐藏
-            // Visible reads back false while the form or any parent is hidden. So a change raised
-            // before the form is shown takes the Silver, hidden branch even when the box is
-            // checked.
-            if (grTintingTemperatureSet.Visible)
+            // Visible reads back false while the form or any parent is hidden, so the box's own
+            // state is tested instead, which also holds for a change raised before the form is shown.
+            if (skTintingTemperatureValid.Checked)
             {
                 chartTinting.BackColor = System.Drawing.Color.SkyBlue;
                 chartTinting.Visible = true;  //功能控件启用时，折线图有显示
@@ -343,10 +343,15 @@ namespace ProgramTool.Forms
 
         private void buttonSelfDefine_Click(object sender, EventArgs e)
         {
-            // Parsing uses the current culture, and the cast truncates toward zero. For example,
-            // "12.5" gives 500 = 0x1F4, sent as {0x41, 0xF4}. The same 12-bit wrap as the preset
-            // buttons applies.
-            int buttonIndex = (int)(float.Parse(txtSelfDefine.Text) * 40); //取得控件的数字
+            // Parsing takes '.' or ',' as the decimal point, and the cast truncates toward zero. For
+            // example, "12.5" gives 500 = 0x1F4, sent as {0x41, 0xF4}. Text that is not a number
+            // sends nothing. The same 12-bit wrap as the preset buttons applies.
+            float selfValue;
+            if (!float.TryParse(txtSelfDefine.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out selfValue))
+            {
+                return;
+            }
+            int buttonIndex = (int)(selfValue * 40); //取得控件的数字
             byte[] data = new byte[] { (byte)((buttonIndex >> 8 & 0x0F) | 0x40), (byte)(buttonIndex) };
 
             if (FrmStartInterface.productModeUiInterfaceSelect == 1)//只为闪电(C9)做

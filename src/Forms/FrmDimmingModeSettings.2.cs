@@ -127,7 +127,7 @@ namespace ProgramTool.Forms
                     // this call, because that checkbox only receives the stored value further
                     // down. The chart colour and visibility follow the same earlier state.
                     grTintingTemperatureSet.Visible = skTintingTemperatureValid.Checked;
-                    if (grTintingTemperatureSet.Visible == true)
+                    if (skTintingTemperatureValid.Checked)
                     {
                         chartTinting.BackColor = Color.SkyBlue;
                         chartTinting.Visible = true;
@@ -241,7 +241,7 @@ namespace ProgramTool.Forms
                     // does. The group and chart follow the previous state, not
                     // TintingTemperatureValidSf.
                     grTintingTemperatureSet.Visible = skTintingTemperatureValid.Checked;
-                    if (grTintingTemperatureSet.Visible == true)
+                    if (skTintingTemperatureValid.Checked)
                     {
                         chartTinting.BackColor = Color.SkyBlue;
                         chartTinting.Visible = true;
@@ -354,7 +354,7 @@ namespace ProgramTool.Forms
                     // The strong/weak way follows the same order. Visibility comes from the
                     // checkbox state before TintingTemperatureValidSc is applied.
                     grTintingTemperatureSet.Visible = skTintingTemperatureValid.Checked;
-                    if (grTintingTemperatureSet.Visible == true)
+                    if (skTintingTemperatureValid.Checked)
                     {
                         chartTinting.BackColor = Color.SkyBlue;
                         chartTinting.Visible = true;
@@ -469,7 +469,7 @@ namespace ProgramTool.Forms
                 // The visibility uses the checkbox state from before TintingTemperatureValid is
                 // applied below.
                 grTintingTemperatureSet.Visible = skTintingTemperatureValid.Checked;
-                if (grTintingTemperatureSet.Visible == true)
+                if (skTintingTemperatureValid.Checked)
                 {
                     chartTinting.BackColor = Color.SkyBlue;
                     chartTinting.Visible = true;
