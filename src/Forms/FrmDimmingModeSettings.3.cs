@@ -516,10 +516,10 @@ namespace ProgramTool.Forms
         /// </summary>
         private void ParameterSetting_TextChanged(object sender, EventArgs e)
         {
-            // The check is skipped while any of these four boxes is empty, because float.Parse
-            // would throw on empty text. The limit boxes and txtDIM_PERC_MIN are parsed without
-            // this check.
-            if (txtUseDimPercMinTh.Text == "" || txtDimOffPercTh.Text == "" || txtDimOnPercTh.Text == "" || txtFadeInOutTime.Text == "")
+            // The check is skipped while any of these four boxes or txtDIM_PERC_MIN is empty or
+            // not a number, because float.Parse would throw on such text. The limit boxes are
+            // parsed without this check.
+            if (!float.TryParse(txtUseDimPercMinTh.Text, out _) || !float.TryParse(txtDimOffPercTh.Text, out _) || !float.TryParse(txtDimOnPercTh.Text, out _) || !float.TryParse(txtFadeInOutTime.Text, out _) || !float.TryParse(txtDIM_PERC_MIN.Text, out _))
             {
                 return;
             }
