@@ -470,47 +470,57 @@ namespace ProgramTool.Forms
 		/// </summary>
 		private void txtExitDisplayTime_TextChanged(object sender, EventArgs e)
 		{
+			int exitDisplayTime;
+			if (!int.TryParse(txtExitDisplayTime.Text, out exitDisplayTime))
+			{
+				return;
+			}
 			if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
 			{
 				if (FrmMain.mainWaySelected)
 				{
-					TimingDimmingPar.ExitDisplayTime = int.Parse(txtExitDisplayTime.Text);
+					TimingDimmingPar.ExitDisplayTime = exitDisplayTime;
 				}
 				else if (FrmMain.sfWaySelected)
 				{
-					TimingDimmingPar.ExitDisplayTime_sf = int.Parse(txtExitDisplayTime.Text);
+					TimingDimmingPar.ExitDisplayTime_sf = exitDisplayTime;
 				}
 				else if (FrmMain.scWaySelected)
 				{
-					TimingDimmingPar.ExitDisplayTime_sc = int.Parse(txtExitDisplayTime.Text);
+					TimingDimmingPar.ExitDisplayTime_sc = exitDisplayTime;
 				}
 			}
 			else
 			{
-				TimingDimmingPar.ExitDisplayTime = int.Parse(txtExitDisplayTime.Text);
+				TimingDimmingPar.ExitDisplayTime = exitDisplayTime;
 			}
 		}
 
 		private void txtActivateThreshold_TextChanged(object sender, EventArgs e)
 		{
+			int activateThreshold;
+			if (!int.TryParse(txtActivateThreshold.Text, out activateThreshold))
+			{
+				return;
+			}
 			if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
 			{
 				if (FrmMain.mainWaySelected)
 				{
-					TimingDimmingPar.ActivateThreshold = int.Parse(txtActivateThreshold.Text);
+					TimingDimmingPar.ActivateThreshold = activateThreshold;
 				}
 				else if (FrmMain.sfWaySelected)
 				{
-					TimingDimmingPar.ActivateThreshold_sf = int.Parse(txtActivateThreshold.Text);
+					TimingDimmingPar.ActivateThreshold_sf = activateThreshold;
 				}
 				else if (FrmMain.scWaySelected)
 				{
-					TimingDimmingPar.ActivateThreshold_sc = int.Parse(txtActivateThreshold.Text);
+					TimingDimmingPar.ActivateThreshold_sc = activateThreshold;
 				}
 			}
 			else
 			{
-				TimingDimmingPar.ActivateThreshold = int.Parse(txtActivateThreshold.Text);
+				TimingDimmingPar.ActivateThreshold = activateThreshold;
 			}
 		}
 
@@ -531,7 +541,8 @@ namespace ProgramTool.Forms
 		/// </summary>
 		private void txtHimDelayTime_M_TextChanged(object sender, EventArgs e)
 		{
-			if (int.Parse(txtHimDelayTime_M.Text) > 240)
+			int delayMinutes;
+			if (int.TryParse(txtHimDelayTime_M.Text, out delayMinutes) && delayMinutes > 240)
 			{
 				// Red is set after Text, so it stands even if the Text change runs this handler
 				// again and colours the box green.
@@ -547,7 +558,8 @@ namespace ProgramTool.Forms
 		private void txtHimDelayTime_S_TextChanged(object sender, EventArgs e)
 		{
 			// Seconds are capped at 59.
-			if (int.Parse(txtHimDelayTime_S.Text) > 59)
+			int delaySeconds;
+			if (int.TryParse(txtHimDelayTime_S.Text, out delaySeconds) && delaySeconds > 59)
 			{
 				txtHimDelayTime_S.Text = "59";
 				txtHimDelayTime_S.ForeColor = Color.Red;
@@ -561,7 +573,8 @@ namespace ProgramTool.Forms
 		private void txtHIM_SW_time_TextChanged(object sender, EventArgs e)
 		{
 			// Parsed as float, so fractional values up to 25 pass unchanged.
-			if (float.Parse(txtHIM_SW_time.Text) > 25f)
+			float swTime;
+			if (float.TryParse(txtHIM_SW_time.Text, out swTime) && swTime > 25f)
 			{
 				txtHIM_SW_time.Text = "25";
 				txtHIM_SW_time.ForeColor = Color.Red;
@@ -574,7 +587,8 @@ namespace ProgramTool.Forms
 
 		private void txtHIM_on_power_TextChanged(object sender, EventArgs e)
 		{
-			if (int.Parse(txtHIM_on_power.Text) > 100)
+			int onPower;
+			if (int.TryParse(txtHIM_on_power.Text, out onPower) && onPower > 100)
 			{
 				txtHIM_on_power.Text = "100";
 				txtHIM_on_power.ForeColor = Color.Red;
@@ -587,7 +601,8 @@ namespace ProgramTool.Forms
 
 		private void txtHIM_off_power_TextChanged(object sender, EventArgs e)
 		{
-			if (int.Parse(txtHIM_off_power.Text) > 100)
+			int offPower;
+			if (int.TryParse(txtHIM_off_power.Text, out offPower) && offPower > 100)
 			{
 				txtHIM_off_power.Text = "100";
 				txtHIM_off_power.ForeColor = Color.Red;
@@ -608,10 +623,10 @@ namespace ProgramTool.Forms
 
 		private void chbTotalTimeH_TextChanged(object sender, EventArgs e)
 		{
-			// The check runs only when both hour and minute boxes are non-empty. A total above
+			// The check runs only when both hour and minute boxes hold whole numbers. A total above
 			// 1050 minutes (17:30) resets both boxes to 10:00. For example, 17:31 gives 1051 and
 			// is reset.
-			if (!(chbTotalTimeH.Text == "") && !(chbTotalTimeM.Text == "") && int.Parse(chbTotalTimeH.Text) * 60 + int.Parse(chbTotalTimeM.Text) > 1050)
+			if (int.TryParse(chbTotalTimeH.Text, out _) && int.TryParse(chbTotalTimeM.Text, out _) && int.Parse(chbTotalTimeH.Text) * 60 + int.Parse(chbTotalTimeM.Text) > 1050)
 			{
 				chbTotalTimeH.Text = "10";
 				chbTotalTimeM.Text = "00";
@@ -623,7 +638,7 @@ namespace ProgramTool.Forms
 			// The midnight time is kept only within 00:00–03:30 (0–210 minutes) or 21:00–23:59
 			// (1260–1439 minutes); anything else resets to 00:00. For example, 12:00 gives 720 and
 			// is reset, while 22:00 gives 1320 and is kept.
-			if (!(chbMidNightH.Text == "") && !(chbMidNightM.Text == "") && int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) > 210)
+			if (int.TryParse(chbMidNightH.Text, out _) && int.TryParse(chbMidNightM.Text, out _) && int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) > 210)
 			{
 				if (int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) < 1260)
 				{
