@@ -13,6 +13,9 @@ namespace ProgramTool.Tests
             Ui.Field<Control>(Ui.Field<FrmDimmingModeSettings>(main, "FrmDimmingModeSettings"), "txtDimOffPercTh").Text = "6";
             Ui.Field<Control>(Ui.Field<FrmSoftStart>(main, "FrmSoftStart"), "txtSoftStartTime").Text = "1";
             Ui.Field<Control>(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtWarningTime").Text = "40000";
+            // Retyped: the box is empty for a moment.
+            Ui.Field<Control>(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtWarningIntervalTime").Text = "";
+            Ui.Field<Control>(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtWarningIntervalTime").Text = "7";
             Ui.Pump(200);
         }
 
@@ -22,6 +25,7 @@ namespace ProgramTool.Tests
             Assert.Equal("6", StartupTests.Text(Ui.Field<FrmDimmingModeSettings>(main, "FrmDimmingModeSettings"), "txtDimOffPercTh"));
             Assert.Equal("1", StartupTests.Text(Ui.Field<FrmSoftStart>(main, "FrmSoftStart"), "txtSoftStartTime"));
             Assert.Equal("40000", StartupTests.Text(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtWarningTime"));
+            Assert.Equal("7", StartupTests.Text(Ui.Field<FrmLifeWarning>(main, "FrmLifeWarning"), "txtWarningIntervalTime"));
         }
 
         [Fact]

@@ -198,7 +198,7 @@ namespace ProgramTool.Forms
             // Writing "255" raises this handler again, and that nested run sets the colour to
             // Green. Red must be assigned after the Text write so that it is the colour left
             // showing.
-            if (int.Parse(txtWarningIntervalTime.Text) > 255)
+            if (int.TryParse(txtWarningIntervalTime.Text, out int intervalValue) && intervalValue > 255)
             {
                 txtWarningIntervalTime.Text = "255";
                 txtWarningIntervalTime.ForeColor = Color.Red;
@@ -215,7 +215,7 @@ namespace ProgramTool.Forms
 
             // Same cap and colour order as the interval box. For example, 300 becomes 255 and
             // shows in Red.
-            if (int.Parse(txtWarningTimes.Text) > 255)
+            if (int.TryParse(txtWarningTimes.Text, out int timesValue) && timesValue > 255)
             {
                 txtWarningTimes.Text = "255";
                 txtWarningTimes.ForeColor = Color.Red;
