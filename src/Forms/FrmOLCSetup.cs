@@ -225,17 +225,19 @@ namespace ProgramTool.Forms
             for (int i = 0; i < 16; i++)
             {
                 UITextBox txtOutputPower = (UITextBox)this.GetType().GetField("txtOutputPower" + (i + 1).ToString(), BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                // An empty box counts as 0, which ends the curve at that step. Any other text must
-                // parse as an int.
+                // An empty box counts as 0, which ends the curve at that step. Text that does not
+                // parse as an int also counts as 0.
                 if (txtOutputPower.Text != "")
                 {
-                    OutputPower[i] = int.Parse(txtOutputPower.Text);
+                    int.TryParse(txtOutputPower.Text, out int power);
+                    OutputPower[i] = power;
                 }
 
                 UITextBox txtRunTime = (UITextBox)this.GetType().GetField("txtRunTime" + (i + 1).ToString(), BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                 if (txtRunTime.Text != "")
                 {
-                    RunTime[i] = int.Parse(txtRunTime.Text);
+                    int.TryParse(txtRunTime.Text, out int time);
+                    RunTime[i] = time;
                 }
 
             }
