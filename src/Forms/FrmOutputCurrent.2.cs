@@ -119,18 +119,18 @@ namespace ProgramTool.Forms
             {
                 return;
             }
-            OutputCurrentPar.SETPOW = float.Parse(txtSetOutPow.Text);
+            var setPow = float.Parse(txtSetOutPow.Text);
             // The accepted range is from OUT_POW_MIN up to 1.2 times OUT_POW_MAX. For example,
             // with a maximum of 50 W, 60 is accepted and 60.1 is rejected. The lower bound has no
             // such margin.
-            if(OutputCurrentPar.SETPOW < OutputCurrentPar.OUT_POW_MIN)
+            if(setPow < OutputCurrentPar.OUT_POW_MIN)
             {
                 txtSetOutPow.ForeColor=Color.Red;
                 FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
                                   Global.GlobalLanguageHashtable["ValueOutOfRange".ToLower()], "red", 600);
                 return;
             }
-            else if(OutputCurrentPar.SETPOW>(OutputCurrentPar.OUT_POW_MAX*1.2))
+            else if(setPow>(OutputCurrentPar.OUT_POW_MAX*1.2))
             {
                txtSetOutPow.ForeColor=Color.Red;
                FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
@@ -141,6 +141,7 @@ namespace ProgramTool.Forms
             {
                 // An in-range set power is shown in orange (255,128,0) rather than green, while
                 // the message itself still reads green OK.
+                OutputCurrentPar.SETPOW = setPow;
                 txtSetOutPow.ForeColor=Color.FromArgb(255, 128, 0);
                 FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": OK", "green",600);
             }
@@ -154,23 +155,25 @@ namespace ProgramTool.Forms
             }
             // The current is converted from amperes to integer milliamperes, rounding halves away
             // from zero. For example, 0.3505 becomes 351 if the float holds it at or above the
-            // half. It is then raised to at least the stored minimum current.
+            // half. It is then raised to at least the minimum current read just below.
             OutputCurrentPar.DefaultOutputCurrent = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);
+            OutputCurrentPar.MinOutputCurrent = (int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);
             if (OutputCurrentPar.DefaultOutputCurrent<OutputCurrentPar.MinOutputCurrent)
             {
                 OutputCurrentPar.DefaultOutputCurrent=OutputCurrentPar.MinOutputCurrent;
             }
-            // The minimum current that is read back just below is stored after the clamp above, so
-            // the clamp uses the previous minimum.
             OutputCurrentPar.MinOutputVoltage = float.Parse(txtRatedVoltageRangeL.Text);                                   
             OutputCurrentPar.MaxOutputVoltage = float.Parse(txtRatedVoltageRangeH.Text);
             OutputCurrentPar.MinConstantPower = float.Parse(txtConstantPowerL.Text);
             OutputCurrentPar.MaxConstantPower = float.Parse(txtConstantPowerH.Text);
-            OutputCurrentPar.MinOutputCurrent = (int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);                 
             OutputCurrentPar.MaxOutputCurrent = (int) Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);
             OutputCurrentPar.MinOperatingVoltag = float.Parse(txtOperatingVoltageRangeL.Text);                                 
             OutputCurrentPar.MaxOperatingVoltag = float.Parse(txtOperatingVoltageRangeH.Text);
-            OutputCurrentPar.SETPOW=float.Parse(txtSetOutPow.Text);
+            var storedSetPow = float.Parse(txtSetOutPow.Text);
+            if (storedSetPow >= OutputCurrentPar.OUT_POW_MIN && storedSetPow <= OutputCurrentPar.OUT_POW_MAX*1.2)
+            {
+                OutputCurrentPar.SETPOW=storedSetPow;
+            }
             // The multiplier is stored as an integer scaled by 100. For example, 1.25 becomes 125.
             OutputCurrentPar.OUT_VOL_VCC_MUL=(int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100,0, MidpointRounding.AwayFromZero);
             // The open-circuit and short-circuit voltages are stored scaled by 50 and rounded. For
@@ -259,17 +262,17 @@ namespace ProgramTool.Forms
                         {
                             return;
                         }
-                        OutputCurrentPar.SETPOW_Sf = float.Parse(txtSetOutPow.Text);
+                        var setPow = float.Parse(txtSetOutPow.Text);
                        // The same range rule applies as in the main branch: from OUT_POW_MIN_Sf up
                        // to 1.2 times OUT_POW_MAX_Sf.
-                       if(OutputCurrentPar.SETPOW_Sf  < OutputCurrentPar.OUT_POW_MIN_Sf)
+                       if(setPow  < OutputCurrentPar.OUT_POW_MIN_Sf)
                        {
                             txtSetOutPow.ForeColor=Color.Red;
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
                                   Global.GlobalLanguageHashtable["ValueOutOfRange".ToLower()], "red", 600);
                                  return;
                        }
-                       else if(OutputCurrentPar.SETPOW_Sf >(OutputCurrentPar.OUT_POW_MAX_Sf*1.2))
+                       else if(setPow >(OutputCurrentPar.OUT_POW_MAX_Sf*1.2))
                        {
                              txtSetOutPow.ForeColor=Color.Red;
                              FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
@@ -278,6 +281,7 @@ namespace ProgramTool.Forms
                        }
                        else
                        {
+                            OutputCurrentPar.SETPOW_Sf = setPow;
                             txtSetOutPow.ForeColor=Color.FromArgb(255, 128, 0);
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": OK", "green",600);
                        }
@@ -290,8 +294,9 @@ namespace ProgramTool.Forms
                             break;
                         }
                       // The Sf default current is stored in milliamperes and raised to the
-                      // previous Sf minimum.
+                      // Sf minimum in its box.
                       OutputCurrentPar.DefaultOutputCurrentSf = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);
+                     OutputCurrentPar.MinOutputCurrentSf =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);
                      if (OutputCurrentPar.DefaultOutputCurrentSf<OutputCurrentPar.MinOutputCurrentSf)
                      {
                         OutputCurrentPar.DefaultOutputCurrentSf=OutputCurrentPar.MinOutputCurrentSf;
@@ -300,11 +305,14 @@ namespace ProgramTool.Forms
                      OutputCurrentPar.MaxOutputVoltageSf = float.Parse(txtRatedVoltageRangeH.Text);
                      OutputCurrentPar.MinConstantPowerSf = float.Parse(txtConstantPowerL.Text);
                      OutputCurrentPar.MaxConstantPowerSf = float.Parse(txtConstantPowerH.Text);
-                     OutputCurrentPar.MinOutputCurrentSf =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);                 
                      OutputCurrentPar.MaxOutputCurrentSf =(int) Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000    , 0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.MinOperatingVoltagSf = float.Parse(txtOperatingVoltageRangeL.Text);                                 
                      OutputCurrentPar.MaxOperatingVoltagSf = float.Parse(txtOperatingVoltageRangeH.Text);
-                     OutputCurrentPar.SETPOW_Sf=float.Parse(txtSetOutPow.Text);
+                     var storedSetPow = float.Parse(txtSetOutPow.Text);
+                     if (storedSetPow >= OutputCurrentPar.OUT_POW_MIN_Sf && storedSetPow <= OutputCurrentPar.OUT_POW_MAX_Sf*1.2)
+                     {
+                         OutputCurrentPar.SETPOW_Sf=storedSetPow;
+                     }
                      OutputCurrentPar.OUT_VOL_VCC_MUL_Sf=(int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.OpenCircuitVoltageSf=(int)Math.Round(float.Parse(txtOpenCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.ShortCircuitVoltageSf=(int)Math.Round(float.Parse(txtShortCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
@@ -385,17 +393,17 @@ namespace ProgramTool.Forms
                         {
                             return;
                         }
-                        OutputCurrentPar.SETPOW_Sc = float.Parse(txtSetOutPow.Text);
+                        var setPow = float.Parse(txtSetOutPow.Text);
                        // The Sc set power is accepted from OUT_POW_MIN_Sc up to 1.2 times
                        // OUT_POW_MAX_Sc.
-                       if(OutputCurrentPar.SETPOW_Sc  < OutputCurrentPar.OUT_POW_MIN_Sc)
+                       if(setPow  < OutputCurrentPar.OUT_POW_MIN_Sc)
                        {
                             txtSetOutPow.ForeColor=Color.Red;
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
                                   Global.GlobalLanguageHashtable["ValueOutOfRange".ToLower()], "red", 600);
                                  return;
                        }
-                       else if(OutputCurrentPar.SETPOW_Sc >(OutputCurrentPar.OUT_POW_MAX_Sc*1.2))
+                       else if(setPow >(OutputCurrentPar.OUT_POW_MAX_Sc*1.2))
                        {
                              txtSetOutPow.ForeColor=Color.Red;
                              FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
@@ -404,6 +412,7 @@ namespace ProgramTool.Forms
                        }
                        else
                        {
+                            OutputCurrentPar.SETPOW_Sc = setPow;
                             txtSetOutPow.ForeColor=Color.FromArgb(255, 128, 0);
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": OK", "green",600);
                        }
@@ -416,8 +425,9 @@ namespace ProgramTool.Forms
                             break;
                         }
                       // The Sc default current is stored in milliamperes and raised to the
-                      // previous Sc minimum.
+                      // Sc minimum in its box.
                       OutputCurrentPar.DefaultOutputCurrentSc = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);
+                     OutputCurrentPar.MinOutputCurrentSc =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);
                      if (OutputCurrentPar.DefaultOutputCurrentSc<OutputCurrentPar.MinOutputCurrentSc)
                      {
                         OutputCurrentPar.DefaultOutputCurrentSc=OutputCurrentPar.MinOutputCurrentSc;
@@ -426,11 +436,14 @@ namespace ProgramTool.Forms
                      OutputCurrentPar.MaxOutputVoltageSc = float.Parse(txtRatedVoltageRangeH.Text);
                      OutputCurrentPar.MinConstantPowerSc = float.Parse(txtConstantPowerL.Text);
                      OutputCurrentPar.MaxConstantPowerSc = float.Parse(txtConstantPowerH.Text);
-                     OutputCurrentPar.MinOutputCurrentSc =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);                 
                      OutputCurrentPar.MaxOutputCurrentSc =(int) Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.MinOperatingVoltagSc = float.Parse(txtOperatingVoltageRangeL.Text);                                 
                      OutputCurrentPar.MaxOperatingVoltagSc = float.Parse(txtOperatingVoltageRangeH.Text);
-                     OutputCurrentPar.SETPOW_Sc=float.Parse(txtSetOutPow.Text);
+                     var storedSetPow = float.Parse(txtSetOutPow.Text);
+                     if (storedSetPow >= OutputCurrentPar.OUT_POW_MIN_Sc && storedSetPow <= OutputCurrentPar.OUT_POW_MAX_Sc*1.2)
+                     {
+                         OutputCurrentPar.SETPOW_Sc=storedSetPow;
+                     }
                      OutputCurrentPar.OUT_VOL_VCC_MUL_Sc=(int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.OpenCircuitVoltageSc=(int)Math.Round(float.Parse(txtOpenCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.ShortCircuitVoltageSc=(int)Math.Round(float.Parse(txtShortCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
@@ -511,16 +524,16 @@ namespace ProgramTool.Forms
                         {
                             return;
                         }
-                        OutputCurrentPar.SETPOW = float.Parse(txtSetOutPow.Text);
+                        var setPow = float.Parse(txtSetOutPow.Text);
                        // The set power is accepted from OUT_POW_MIN up to 1.2 times OUT_POW_MAX.
-                       if(OutputCurrentPar.SETPOW  < OutputCurrentPar.OUT_POW_MIN)
+                       if(setPow  < OutputCurrentPar.OUT_POW_MIN)
                        {
                             txtSetOutPow.ForeColor=Color.Red;
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
                                               Global.GlobalLanguageHashtable["ValueOutOfRange".ToLower()], "red", 600);
                                  return;
                        }
-                       else if(OutputCurrentPar.SETPOW >(OutputCurrentPar.OUT_POW_MAX*1.2))
+                       else if(setPow >(OutputCurrentPar.OUT_POW_MAX*1.2))
                        {
                              txtSetOutPow.ForeColor=Color.Red;
                              FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": " +
@@ -529,6 +542,7 @@ namespace ProgramTool.Forms
                        }
                        else
                        {
+                            OutputCurrentPar.SETPOW = setPow;
                             txtSetOutPow.ForeColor=Color.FromArgb(255, 128, 0);
                             FrmMain.Aok.ShowMassage(Global.GlobalLanguageHashtable["msgAttention".ToLower()] + ": OK", "green",600);
                        }
@@ -541,6 +555,7 @@ namespace ProgramTool.Forms
                             break;
                         }
                       OutputCurrentPar.DefaultOutputCurrent = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);
+                     OutputCurrentPar.MinOutputCurrent =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);
                      if (OutputCurrentPar.DefaultOutputCurrent<OutputCurrentPar.MinOutputCurrent)
                      {
                         OutputCurrentPar.DefaultOutputCurrent=OutputCurrentPar.MinOutputCurrent;
@@ -549,11 +564,14 @@ namespace ProgramTool.Forms
                      OutputCurrentPar.MaxOutputVoltage = float.Parse(txtRatedVoltageRangeH.Text);
                      OutputCurrentPar.MinConstantPower = float.Parse(txtConstantPowerL.Text);
                      OutputCurrentPar.MaxConstantPower = float.Parse(txtConstantPowerH.Text);
-                     OutputCurrentPar.MinOutputCurrent =(int) Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);                 
                      OutputCurrentPar.MaxOutputCurrent =(int) Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.MinOperatingVoltag = float.Parse(txtOperatingVoltageRangeL.Text);                                 
                      OutputCurrentPar.MaxOperatingVoltag = float.Parse(txtOperatingVoltageRangeH.Text);
-                     OutputCurrentPar.SETPOW=float.Parse(txtSetOutPow.Text);
+                     var storedSetPow = float.Parse(txtSetOutPow.Text);
+                     if (storedSetPow >= OutputCurrentPar.OUT_POW_MIN && storedSetPow <= OutputCurrentPar.OUT_POW_MAX*1.2)
+                     {
+                         OutputCurrentPar.SETPOW=storedSetPow;
+                     }
                      OutputCurrentPar.OUT_VOL_VCC_MUL=(int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.OpenCircuitVoltage=(int)Math.Round(float.Parse(txtOpenCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
                      OutputCurrentPar.ShortCircuitVoltage=(int)Math.Round(float.Parse(txtShortCircuitVoltage.Text) *50 ,0, MidpointRounding.AwayFromZero);
