@@ -32,8 +32,8 @@ namespace ProgramTool.Forms
                     // on empty or non-numeric text and follows the current culture's decimal sign.
                     // Any field already assigned before the throw stays changed.
                     OutputCurrentPar.DefaultOutputCurrent = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);   //电流万用表显示3A时，电流采集结果显示为3.02，软件显示3020   //四舍五入
-                    // This compares against MinOutputCurrent as it was before this call, because
-                    // the new minimum is only read from its text box a few lines below.
+                    OutputCurrentPar.MinOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
+                    // This compares against the MinOutputCurrent just read from its text box.
                     if (OutputCurrentPar.DefaultOutputCurrent < OutputCurrentPar.MinOutputCurrent)  //电流不能低于最小电流
                     {
                         OutputCurrentPar.DefaultOutputCurrent = OutputCurrentPar.MinOutputCurrent;
@@ -42,7 +42,6 @@ namespace ProgramTool.Forms
                     OutputCurrentPar.MaxOutputVoltage = float.Parse(txtRatedVoltageRangeH.Text);
                     OutputCurrentPar.MinConstantPower = float.Parse(txtConstantPowerL.Text);
                     OutputCurrentPar.MaxConstantPower = float.Parse(txtConstantPowerH.Text);
-                    OutputCurrentPar.MinOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MaxOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MinOperatingVoltag = float.Parse(txtOperatingVoltageRangeL.Text);
                     OutputCurrentPar.MaxOperatingVoltag = float.Parse(txtOperatingVoltageRangeH.Text);
@@ -71,7 +70,7 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnable = false;
                     }
-                    OutputCurrentPar.SETPOW = float.Parse(txtSetOutPow.Text);
+                    OutputCurrentPar.SETPOW = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN);
                     // Stored as the factor times 100, rounded. For example 1.25 becomes 125. Float
                     // input such as 1.255 may land on 125 or 126 because the value is not exact in
                     // binary.
@@ -92,8 +91,9 @@ namespace ProgramTool.Forms
                 else if (FrmMain.sfWaySelected == true)
                 {
                     // Same conversions as the main set, written to the Sf fields. The clamp below
-                    // also uses the Sf minimum from before this call.
+                    // uses the Sf minimum just read from its text box.
                     OutputCurrentPar.DefaultOutputCurrentSf = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);   //电流万用表显示3A时，电流采集结果显示为3.02，软件显示3020   //四舍五入
+                    OutputCurrentPar.MinOutputCurrentSf = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     if (OutputCurrentPar.DefaultOutputCurrentSf < OutputCurrentPar.MinOutputCurrentSf)  //电流不能低于最小电流
                     {
                         OutputCurrentPar.DefaultOutputCurrentSf = OutputCurrentPar.MinOutputCurrentSf;
@@ -102,7 +102,6 @@ namespace ProgramTool.Forms
                     OutputCurrentPar.MaxOutputVoltageSf = float.Parse(txtRatedVoltageRangeH.Text);
                     OutputCurrentPar.MinConstantPowerSf = float.Parse(txtConstantPowerL.Text);
                     OutputCurrentPar.MaxConstantPowerSf = float.Parse(txtConstantPowerH.Text);
-                    OutputCurrentPar.MinOutputCurrentSf = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MaxOutputCurrentSf = (int)Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MinOperatingVoltagSf = float.Parse(txtOperatingVoltageRangeL.Text);
                     OutputCurrentPar.MaxOperatingVoltagSf = float.Parse(txtOperatingVoltageRangeH.Text);
@@ -124,7 +123,7 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnableSf = false;
                     }
-                    OutputCurrentPar.SETPOW_Sf = float.Parse(txtSetOutPow.Text);
+                    OutputCurrentPar.SETPOW_Sf = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN_Sf);
                     OutputCurrentPar.OUT_VOL_VCC_MUL_Sf = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.VCO_CTRL_POW_Sf = chbVcoPowLimit.Checked;
                     OutputCurrentPar.VccFlyBackCtrlSf = chbVccPowLimit.Checked;
@@ -140,8 +139,9 @@ namespace ProgramTool.Forms
                 else if (FrmMain.scWaySelected == true)
                 {
                     // Same conversions as the main set, written to the Sc fields. The clamp below
-                    // also uses the Sc minimum from before this call.
+                    // uses the Sc minimum just read from its text box.
                     OutputCurrentPar.DefaultOutputCurrentSc = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);   //电流万用表显示3A时，电流采集结果显示为3.02，软件显示3020   //四舍五入
+                    OutputCurrentPar.MinOutputCurrentSc = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     if (OutputCurrentPar.DefaultOutputCurrentSc < OutputCurrentPar.MinOutputCurrentSc)  //电流不能低于最小电流
                     {
                         OutputCurrentPar.DefaultOutputCurrentSc = OutputCurrentPar.MinOutputCurrentSc;
@@ -150,7 +150,6 @@ namespace ProgramTool.Forms
                     OutputCurrentPar.MaxOutputVoltageSc = float.Parse(txtRatedVoltageRangeH.Text);
                     OutputCurrentPar.MinConstantPowerSc = float.Parse(txtConstantPowerL.Text);
                     OutputCurrentPar.MaxConstantPowerSc = float.Parse(txtConstantPowerH.Text);
-                    OutputCurrentPar.MinOutputCurrentSc = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MaxOutputCurrentSc = (int)Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.MinOperatingVoltagSc = float.Parse(txtOperatingVoltageRangeL.Text);
                     OutputCurrentPar.MaxOperatingVoltagSc = float.Parse(txtOperatingVoltageRangeH.Text);
@@ -172,7 +171,7 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnableSc = false;
                     }
-                    OutputCurrentPar.SETPOW_Sc = float.Parse(txtSetOutPow.Text);
+                    OutputCurrentPar.SETPOW_Sc = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN_Sc);
                     OutputCurrentPar.OUT_VOL_VCC_MUL_Sc = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.VCO_CTRL_POW_Sc = chbVcoPowLimit.Checked;
                     OutputCurrentPar.VccFlyBackCtrlSc = chbVccPowLimit.Checked;
@@ -191,6 +190,7 @@ namespace ProgramTool.Forms
                 // This branch writes the main field set, just as the mode 1 main branch does.
                 // PowerTransfer is not set here, and the 485 sampling resistor is set only here.
                 OutputCurrentPar.DefaultOutputCurrent = (int)Math.Round(float.Parse(txtDefaultOutputCurrent.Text) * 1000, 0, MidpointRounding.AwayFromZero);   //电流万用表显示3A时，电流采集结果显示为3.02，软件显示3020   //四舍五入
+                OutputCurrentPar.MinOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                 if (OutputCurrentPar.DefaultOutputCurrent < OutputCurrentPar.MinOutputCurrent)  //电流不能低于最小电流
                 {
                     OutputCurrentPar.DefaultOutputCurrent = OutputCurrentPar.MinOutputCurrent;
@@ -199,7 +199,6 @@ namespace ProgramTool.Forms
                 OutputCurrentPar.MaxOutputVoltage = float.Parse(txtRatedVoltageRangeH.Text);
                 OutputCurrentPar.MinConstantPower = float.Parse(txtConstantPowerL.Text);
                 OutputCurrentPar.MaxConstantPower = float.Parse(txtConstantPowerH.Text);
-                OutputCurrentPar.MinOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeL.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                 OutputCurrentPar.MaxOutputCurrent = (int)Math.Round(float.Parse(txtRatedCurrentRangeH.Text) * 1000, 0, MidpointRounding.AwayFromZero);    //四舍五入
                 OutputCurrentPar.MinOperatingVoltag = float.Parse(txtOperatingVoltageRangeL.Text);
                 OutputCurrentPar.MaxOperatingVoltag = float.Parse(txtOperatingVoltageRangeH.Text);
@@ -221,7 +220,7 @@ namespace ProgramTool.Forms
                 {
                     OutputCurrentPar.IsPowerLimitEnable = false;
                 }
-                OutputCurrentPar.SETPOW = float.Parse(txtSetOutPow.Text);
+                OutputCurrentPar.SETPOW = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN);
                 OutputCurrentPar.OUT_VOL_VCC_MUL = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                 OutputCurrentPar.VCO_CTRL_POW = chbVcoPowLimit.Checked;
                 OutputCurrentPar.VccFlyBackCtrl = chbVccPowLimit.Checked;
