@@ -135,14 +135,15 @@ namespace ProgramTool.Forms
             // The caller's object becomes the form's field and is changed in place, so the value
             // returned is that same object.
             SoftStartPar = SS;
+            float lowL;
 
             if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
             {
                 if (FrmMain.mainWaySelected)
                 {
                     SoftStartPar.isEnabled = chbEnabled.Checked;
-                    // An empty time box leaves the stored SoftStartTime unchanged.
-                    if (txtSoftStartTime.Text != "")
+                    // An empty or malformed time box leaves the stored SoftStartTime unchanged.
+                    if (float.TryParse(txtSoftStartTime.Text, out _))
                     {
                         // Times below 0.1 are stored as 0.3, not 0.1. For example, 0.07 turns
                         // green in UITextChanged but is saved here as 0.3.
@@ -157,19 +158,19 @@ namespace ProgramTool.Forms
                     }
                     // The lower limit is clamped up to 0.1 rather than raised to 0.3 like the ramp
                     // time.
-                    if (float.Parse(txtSoft_start_time_L.Text) < 0.1)
+                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L = 0.1f;
                     }
-                    else
+                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
                     {
-                        SoftStartPar.Soft_start_time_L = float.Parse(txtSoft_start_time_L.Text);
+                        SoftStartPar.Soft_start_time_L = lowL;
                     }
                 }
                 else if (FrmMain.sfWaySelected)
                 {
                     SoftStartPar.isEnabled_Sf = chbEnabled.Checked;
-                    if (txtSoftStartTime.Text != "")
+                    if (float.TryParse(txtSoftStartTime.Text, out _))
                     {
                         if (float.Parse(txtSoftStartTime.Text) < 0.1)
                         {
@@ -180,19 +181,19 @@ namespace ProgramTool.Forms
                             SoftStartPar.SoftStartTime_Sf = float.Parse(txtSoftStartTime.Text);
                         }
                     }
-                    if (float.Parse(txtSoft_start_time_L.Text) < 0.1)
+                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L_sf = 0.1f;
                     }
-                    else
+                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
                     {
-                        SoftStartPar.Soft_start_time_L_sf = float.Parse(txtSoft_start_time_L.Text);
+                        SoftStartPar.Soft_start_time_L_sf = lowL;
                     }
                 }
                 else if (FrmMain.scWaySelected)
                 {
                     SoftStartPar.isEnabled_Sc = chbEnabled.Checked;
-                    if (txtSoftStartTime.Text != "")
+                    if (float.TryParse(txtSoftStartTime.Text, out _))
                     {
                         if (float.Parse(txtSoftStartTime.Text) < 0.1)
                         {
@@ -203,20 +204,20 @@ namespace ProgramTool.Forms
                             SoftStartPar.SoftStartTime_Sc = float.Parse(txtSoftStartTime.Text);
                         }
                     }
-                    if (float.Parse(txtSoft_start_time_L.Text) < 0.1)
+                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L_sc = 0.1f;
                     }
-                    else
+                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
                     {
-                        SoftStartPar.Soft_start_time_L_sc = float.Parse(txtSoft_start_time_L.Text);
+                        SoftStartPar.Soft_start_time_L_sc = lowL;
                     }
                 }
             }
             else
             {
                 SoftStartPar.isEnabled = chbEnabled.Checked;
-                if (txtSoftStartTime.Text != "")
+                if (float.TryParse(txtSoftStartTime.Text, out _))
                 {
                     if (float.Parse(txtSoftStartTime.Text) < 0.1)
                     {
@@ -227,13 +228,13 @@ namespace ProgramTool.Forms
                         SoftStartPar.SoftStartTime = float.Parse(txtSoftStartTime.Text);
                     }
                 }
-                if (float.Parse(txtSoft_start_time_L.Text) < 0.1)
+                if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
                 {
                     SoftStartPar.Soft_start_time_L = 0.1f;
                 }
-                else
+                else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
                 {
-                    SoftStartPar.Soft_start_time_L = float.Parse(txtSoft_start_time_L.Text);
+                    SoftStartPar.Soft_start_time_L = lowL;
                 }
             }
 
@@ -350,6 +351,10 @@ namespace ProgramTool.Forms
             if (!(char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == ',' || e.KeyChar == (char)8))
             {
                 e.Handled = true;
+            }
+            else if (e.KeyChar == '.' || e.KeyChar == ',')
+            {
+                e.KeyChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
             }
         }
 
