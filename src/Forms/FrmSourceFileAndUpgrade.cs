@@ -55,6 +55,7 @@ namespace ProgramTool.Forms
             file = txtBinFileNewPath.Text;
         }
         public int writeTE;
+        private System.Threading.Thread downloadThread;
         /// <summary>
         /// 更新波特率
         /// </summary>
@@ -120,6 +121,8 @@ namespace ProgramTool.Forms
         /// </summary>
         private void buttonComDownload_Click(object sender, EventArgs e)
         {
+            if (downloadThread != null && downloadThread.IsAlive)
+                return;
             // Cleared before every run so an earlier stop request does not end the new one.
             UpdataExit = false;
 
@@ -140,6 +143,7 @@ namespace ProgramTool.Forms
             listBoxDownShow2.Items.Clear();
 
             System.Threading.Thread thread = new System.Threading.Thread(writeen);
+            downloadThread = thread;
             thread.Start();
         }
 
@@ -164,12 +168,17 @@ namespace ProgramTool.Forms
                 FrmMain.Aok.WriteBinFileWork(file, writeTE, isOneByOne, dargetID, true);
                 return;
             }
-            buttonComDownload.Text = "串口下载";
+            buttonComDownload.BeginInvoke(new Action(() => buttonComDownload.Text = "串口下载"));
             System.Threading.Thread.Sleep(150);
         }
 
         public void BinFileDownloadStatusShow(int progressBarMax, int progressBarValue, string buttonText, string listBoxDownShowTxt)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action(() => BinFileDownloadStatusShow(progressBarMax, progressBarValue, buttonText, listBoxDownShowTxt)));
+                return;
+            }
             // Maximum is set before clamping so the clamp uses the new range. ProgressBar.Value
             // throws when outside Minimum..Maximum.
             progressBar1.Maximum = progressBarMax;
@@ -235,15 +244,18 @@ namespace ProgramTool.Forms
         private void txtWriteBaud_TextChanged(object sender, EventArgs e)
         {
             if (txtWriteBaud.Text == "") return;
-            // Text that is not a number makes float.Parse throw, and a fractional rate is
+            // Text that is not a number is ignored, and a fractional rate is
             // truncated by the cast.
-            var bound = (int)float.Parse(txtWriteBaud.Text);
+            float baudValue;
+            if (!float.TryParse(txtWriteBaud.Text, out baudValue)) return;
+            var bound = (int)baudValue;
             if (bound > 9600)
                 txtWriteBaud.ForeColor = Color.Red;
             else if (bound < 1200)
                 txtWriteBaud.ForeColor = Color.Red;
             else
                 txtWriteBaud.ForeColor = Color.Green;
+            if (bound <= 0) return;
             // Keep this formula identical to the constructor's so typed rates and the initial rate
             // give the same TE.
             writeTE = (int)(1 * 1000000f / bound / 2);
@@ -253,7 +265,9 @@ namespace ProgramTool.Forms
         private void txtDarget_id_TextChanged(object sender, EventArgs e)
         {
             if (txtDarget_id.Text == "") return;
-            dargetID =  (byte)float.Parse(txtDarget_id.Text);
+            float idValue;
+            if (!float.TryParse(txtDarget_id.Text, out idValue)) return;
+            dargetID =  (byte)idValue;
         }
 
         private void txtSerPortBaud_TextChanged(object sender, EventArgs e)
