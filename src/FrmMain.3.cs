@@ -340,7 +340,7 @@ namespace ProgramTool
             }
             // FileMode.Open throws if the file does not exist. The status line below reports the
             // file length before any check.
-            FileStream fileStream = new FileStream(file, FileMode.Open);
+            FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             FrmSourceFileAndUpgrade.BinFileDownloadStatusShow((int)(fileStream.Length), 0, "处理固件。。。", "开始处理。。。");
 
             if (fileStream != null)

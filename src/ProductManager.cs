@@ -54,7 +54,7 @@ namespace ProgramTool
         public static void GetProductData(string file = null)
         {
             var list = new List<ProductData>();
-            using (var stream = new FileStream(file ?? ProductDataFile, FileMode.Open, FileAccess.Read))
+            using (var stream = new FileStream(file ?? ProductDataFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
                 IRow header = sheet.GetRow(0);
