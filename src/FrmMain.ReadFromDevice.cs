@@ -36,8 +36,8 @@ namespace ProgramTool
                         byte[] data = data = ProgramDeviceManager.Read_Driver_ROM().Data;
                         ProductPar productPar = ModeConvertManager.ArrayToProductPar(data);
                         ProductConfigData = ModeConvertManager.ProductParToProductConfigData(productPar);
-                        txtTime.Text = ProductConfigData.writeRecodeTime;
-                        IntPtr initor = this.Handle;
+                        Invoke(new Action(() => txtTime.Text = ProductConfigData.writeRecodeTime));
+                        IntPtr initor = (IntPtr)Invoke(new Func<IntPtr>(() => this.Handle));
                         // Invoke is synchronous, so this worker waits until the form has been
                         // updated before it finishes.
                         Invoke(new Action(() =>
@@ -118,7 +118,7 @@ namespace ProgramTool
                         }
                         ProgramPar = ModeConvertManager.ArrayToProgramPar(result.Data);
 
-                        NskMcuType.SelectedIndex = ProgramPar.Ver4Mcu;
+                        Invoke(new Action(() => NskMcuType.SelectedIndex = ProgramPar.Ver4Mcu));
                         // A CONFIG1 of zero turns the static driver type off. Any non-zero value
                         // turns it on.
                         if (ProgramPar.CONFIG1 == 0)
@@ -150,7 +150,7 @@ namespace ProgramTool
 
                         ProductConfigData = ModeConvertManager.ProductParToProductConfigData(ProductPar0);
 
-                        IntPtr initor = this.Handle;
+                        IntPtr initor = (IntPtr)Invoke(new Func<IntPtr>(() => this.Handle));
                         // BeginInvoke does not wait. The form update below can run before or after
                         // SetPar and ShowListBox have executed.
                         BeginInvoke(new Action(() =>
