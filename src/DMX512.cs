@@ -835,11 +835,16 @@ namespace ProgramTool
                 }
 
             }
-            // Restores the previous selection, which reopens the port through
-            // cboPort_SelectedIndexChanged even if the list is closed without a choice.
+            // Restores the previous selection, or the first free port when it is gone, which
+            // reopens a port through cboPort_SelectedIndexChanged even if the list is closed
+            // without a choice.
             if (prevPort != null && cboPort.Items.Contains(prevPort))
             {
                 cboPort.SelectedItem = prevPort;
+            }
+            else if (cboPort.Items.Count > 0)
+            {
+                cboPort.SelectedIndex = 0;
             }
         }
 
