@@ -48,7 +48,8 @@ namespace ProgramTool.Forms {
                             // not read from input.
                             if (i < 5) {
                                 txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                int holdingTime = txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                timeSumTemp += holdingTime;
                                 if (timeSumTemp <= 100) {
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2[i].HoldingTime = int.Parse(txtLevel_x.Text);
@@ -58,7 +59,7 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
-                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                    timeSumTemp -= holdingTime;
                                     TimingDimmingPar.DimmingConfig2[i].HoldingTime = 0;
                                 }
                             }
@@ -145,7 +146,8 @@ namespace ProgramTool.Forms {
                             }
                             if (i < 5) {
                                 txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                int holdingTime = txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                timeSumTemp += holdingTime;
                                 if (timeSumTemp <= 100) {
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2_Sf[i].HoldingTime = int.Parse(txtLevel_x.Text);
@@ -155,7 +157,7 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
-                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                    timeSumTemp -= holdingTime;
                                     TimingDimmingPar.DimmingConfig2_Sf[i].HoldingTime = 0;
                                 }
                             }
@@ -229,7 +231,8 @@ namespace ProgramTool.Forms {
                             }
                             if (i < 5) {
                                 txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                                timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                int holdingTime = txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                timeSumTemp += holdingTime;
                                 if (timeSumTemp <= 100) {
                                     if (txtLevel_x.Text != "") {
                                         TimingDimmingPar.DimmingConfig2_Sc[i].HoldingTime = int.Parse(txtLevel_x.Text);
@@ -239,7 +242,7 @@ namespace ProgramTool.Forms {
                                     }
                                 }
                                 else {
-                                    timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                    timeSumTemp -= holdingTime;
                                     TimingDimmingPar.DimmingConfig2_Sc[i].HoldingTime = 0;
                                 }
                             }
@@ -315,7 +318,8 @@ namespace ProgramTool.Forms {
                         }
                         if (i < 5) {
                             txtLevel_x = (UITextBox)this.GetType().GetField("txtLevel" + (i + 1).ToString() + "HoldingTimeH", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                            timeSumTemp += txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                            int holdingTime = txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                            timeSumTemp += holdingTime;
                             if (timeSumTemp <= 100) {
                                 if (txtLevel_x.Text != "") {
                                     TimingDimmingPar.DimmingConfig2[i].HoldingTime = int.Parse(txtLevel_x.Text);
@@ -325,7 +329,7 @@ namespace ProgramTool.Forms {
                                 }
                             }
                             else {
-                                timeSumTemp -= txtLevel_x.Text != "" ? int.Parse(txtLevel_x.Text) : 0;
+                                timeSumTemp -= holdingTime;
                                 TimingDimmingPar.DimmingConfig2[i].HoldingTime = 0;
                             }
                         }
