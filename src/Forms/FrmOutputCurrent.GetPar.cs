@@ -70,7 +70,6 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnable = false;
                     }
-                    OutputCurrentPar.SETPOW = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN);
                     // Stored as the factor times 100, rounded. For example 1.25 becomes 125. Float
                     // input such as 1.255 may land on 125 or 126 because the value is not exact in
                     // binary.
@@ -123,7 +122,6 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnableSf = false;
                     }
-                    OutputCurrentPar.SETPOW_Sf = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN_Sf);
                     OutputCurrentPar.OUT_VOL_VCC_MUL_Sf = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.VCO_CTRL_POW_Sf = chbVcoPowLimit.Checked;
                     OutputCurrentPar.VccFlyBackCtrlSf = chbVccPowLimit.Checked;
@@ -171,7 +169,6 @@ namespace ProgramTool.Forms
                     {
                         OutputCurrentPar.IsPowerLimitEnableSc = false;
                     }
-                    OutputCurrentPar.SETPOW_Sc = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN_Sc);
                     OutputCurrentPar.OUT_VOL_VCC_MUL_Sc = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                     OutputCurrentPar.VCO_CTRL_POW_Sc = chbVcoPowLimit.Checked;
                     OutputCurrentPar.VccFlyBackCtrlSc = chbVccPowLimit.Checked;
@@ -220,7 +217,6 @@ namespace ProgramTool.Forms
                 {
                     OutputCurrentPar.IsPowerLimitEnable = false;
                 }
-                OutputCurrentPar.SETPOW = Math.Max(float.Parse(txtSetOutPow.Text), OutputCurrentPar.OUT_POW_MIN);
                 OutputCurrentPar.OUT_VOL_VCC_MUL = (int)Math.Round(float.Parse(txtOUT_VOL_VCC_MUL.Text) * 100, 0, MidpointRounding.AwayFromZero);    //四舍五入
                 OutputCurrentPar.VCO_CTRL_POW = chbVcoPowLimit.Checked;
                 OutputCurrentPar.VccFlyBackCtrl = chbVccPowLimit.Checked;
