@@ -37,7 +37,6 @@ namespace ProgramTool
                         ProductPar productPar = ModeConvertManager.ArrayToProductPar(data);
                         ProductConfigData = ModeConvertManager.ProductParToProductConfigData(productPar);
                         Invoke(new Action(() => txtTime.Text = ProductConfigData.writeRecodeTime));
-                        IntPtr initor = (IntPtr)Invoke(new Func<IntPtr>(() => this.Handle));
                         // Invoke is synchronous, so this worker waits until the form has been
                         // updated before it finishes.
                         Invoke(new Action(() =>
@@ -150,7 +149,6 @@ namespace ProgramTool
 
                         ProductConfigData = ModeConvertManager.ProductParToProductConfigData(ProductPar0);
 
-                        IntPtr initor = (IntPtr)Invoke(new Func<IntPtr>(() => this.Handle));
                         // BeginInvoke does not wait. The form update below can run before or after
                         // SetPar and ShowListBox have executed.
                         BeginInvoke(new Action(() =>
