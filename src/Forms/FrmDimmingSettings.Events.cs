@@ -626,7 +626,7 @@ namespace ProgramTool.Forms
 			// The check runs only when both hour and minute boxes hold whole numbers. A total above
 			// 1050 minutes (17:30) resets both boxes to 10:00. For example, 17:31 gives 1051 and
 			// is reset.
-			if (int.TryParse(chbTotalTimeH.Text, out _) && int.TryParse(chbTotalTimeM.Text, out _) && int.Parse(chbTotalTimeH.Text) * 60 + int.Parse(chbTotalTimeM.Text) > 1050)
+			if (int.TryParse(chbTotalTimeH.Text, out int hours) && int.TryParse(chbTotalTimeM.Text, out int minutes) && hours * 60 + minutes > 1050)
 			{
 				chbTotalTimeH.Text = "10";
 				chbTotalTimeM.Text = "00";
@@ -638,14 +638,14 @@ namespace ProgramTool.Forms
 			// The midnight time is kept only within 00:00–03:30 (0–210 minutes) or 21:00–23:59
 			// (1260–1439 minutes); anything else resets to 00:00. For example, 12:00 gives 720 and
 			// is reset, while 22:00 gives 1320 and is kept.
-			if (int.TryParse(chbMidNightH.Text, out _) && int.TryParse(chbMidNightM.Text, out _) && int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) > 210)
+			if (int.TryParse(chbMidNightH.Text, out int hours) && int.TryParse(chbMidNightM.Text, out int minutes) && hours * 60 + minutes > 210)
 			{
-				if (int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) < 1260)
+				if (hours * 60 + minutes < 1260)
 				{
 					chbMidNightH.Text = "00";
 					chbMidNightM.Text = "00";
 				}
-				else if (int.Parse(chbMidNightH.Text) * 60 + int.Parse(chbMidNightM.Text) > 1439)
+				else if (hours * 60 + minutes > 1439)
 				{
 					chbMidNightH.Text = "00";
 					chbMidNightM.Text = "00";
