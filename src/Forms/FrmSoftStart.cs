@@ -135,7 +135,8 @@ namespace ProgramTool.Forms
             // The caller's object becomes the form's field and is changed in place, so the value
             // returned is that same object.
             SoftStartPar = SS;
-            float lowL;
+            bool timeRead = float.TryParse(txtSoftStartTime.Text, out float time);
+            bool lowLRead = float.TryParse(txtSoft_start_time_L.Text, out float lowL);
 
             if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
             {
@@ -143,26 +144,26 @@ namespace ProgramTool.Forms
                 {
                     SoftStartPar.isEnabled = chbEnabled.Checked;
                     // An empty or malformed time box leaves the stored SoftStartTime unchanged.
-                    if (float.TryParse(txtSoftStartTime.Text, out _))
+                    if (timeRead)
                     {
                         // Times below 0.1 are stored as 0.3, not 0.1. For example, 0.07 turns
                         // green in UITextChanged but is saved here as 0.3.
-                        if (float.Parse(txtSoftStartTime.Text) < 0.1)
+                        if (time < 0.1)
                         {
                             SoftStartPar.SoftStartTime = 0.3f;
                         }
                         else
                         {
-                            SoftStartPar.SoftStartTime = float.Parse(txtSoftStartTime.Text);
+                            SoftStartPar.SoftStartTime = time;
                         }
                     }
                     // The lower limit is clamped up to 0.1 rather than raised to 0.3 like the ramp
                     // time.
-                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
+                    if (lowLRead && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L = 0.1f;
                     }
-                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
+                    else if (lowLRead)
                     {
                         SoftStartPar.Soft_start_time_L = lowL;
                     }
@@ -170,22 +171,22 @@ namespace ProgramTool.Forms
                 else if (FrmMain.sfWaySelected)
                 {
                     SoftStartPar.isEnabled_Sf = chbEnabled.Checked;
-                    if (float.TryParse(txtSoftStartTime.Text, out _))
+                    if (timeRead)
                     {
-                        if (float.Parse(txtSoftStartTime.Text) < 0.1)
+                        if (time < 0.1)
                         {
                             SoftStartPar.SoftStartTime_Sf = 0.3f;
                         }
                         else
                         {
-                            SoftStartPar.SoftStartTime_Sf = float.Parse(txtSoftStartTime.Text);
+                            SoftStartPar.SoftStartTime_Sf = time;
                         }
                     }
-                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
+                    if (lowLRead && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L_sf = 0.1f;
                     }
-                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
+                    else if (lowLRead)
                     {
                         SoftStartPar.Soft_start_time_L_sf = lowL;
                     }
@@ -193,22 +194,22 @@ namespace ProgramTool.Forms
                 else if (FrmMain.scWaySelected)
                 {
                     SoftStartPar.isEnabled_Sc = chbEnabled.Checked;
-                    if (float.TryParse(txtSoftStartTime.Text, out _))
+                    if (timeRead)
                     {
-                        if (float.Parse(txtSoftStartTime.Text) < 0.1)
+                        if (time < 0.1)
                         {
                             SoftStartPar.SoftStartTime_Sc = 0.3f;
                         }
                         else
                         {
-                            SoftStartPar.SoftStartTime_Sc = float.Parse(txtSoftStartTime.Text);
+                            SoftStartPar.SoftStartTime_Sc = time;
                         }
                     }
-                    if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
+                    if (lowLRead && lowL < 0.1)
                     {
                         SoftStartPar.Soft_start_time_L_sc = 0.1f;
                     }
-                    else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
+                    else if (lowLRead)
                     {
                         SoftStartPar.Soft_start_time_L_sc = lowL;
                     }
@@ -217,22 +218,22 @@ namespace ProgramTool.Forms
             else
             {
                 SoftStartPar.isEnabled = chbEnabled.Checked;
-                if (float.TryParse(txtSoftStartTime.Text, out _))
+                if (timeRead)
                 {
-                    if (float.Parse(txtSoftStartTime.Text) < 0.1)
+                    if (time < 0.1)
                     {
                         SoftStartPar.SoftStartTime = 0.3f;
                     }
                     else
                     {
-                        SoftStartPar.SoftStartTime = float.Parse(txtSoftStartTime.Text);
+                        SoftStartPar.SoftStartTime = time;
                     }
                 }
-                if (float.TryParse(txtSoft_start_time_L.Text, out lowL) && lowL < 0.1)
+                if (lowLRead && lowL < 0.1)
                 {
                     SoftStartPar.Soft_start_time_L = 0.1f;
                 }
-                else if (float.TryParse(txtSoft_start_time_L.Text, out lowL))
+                else if (lowLRead)
                 {
                     SoftStartPar.Soft_start_time_L = lowL;
                 }
