@@ -99,21 +99,21 @@ namespace ProgramTool.Forms
 					// with the current culture, so a caller that invokes this on every keystroke
 					// must allow for a half-typed value. The parse happens after the series are
 					// cleared, so a failure leaves the chart empty.
-					float num = float.Parse(txtUseDimPercMinTh.Text);
-					float num2 = float.Parse(txtDimOffPercTh.Text);
-					float num3 = float.Parse(txtDimOnPercTh.Text);
-					float num4;
+					float dimPercMinTh = float.Parse(txtUseDimPercMinTh.Text);
+					float dimOffPercTh = float.Parse(txtDimOffPercTh.Text);
+					float dimOnPercTh = float.Parse(txtDimOnPercTh.Text);
+					float pMin;
 					// With the dim-off option unchecked, the lowest output drawn is the minimum
 					// threshold. With it checked, the floor is 0, so the curve can drop to zero
 					// output. The minimum threshold is still passed as the last argument either
 					// way.
 					if (chbDimOffEnable.CheckState != CheckState.Checked)
 					{
-						num4 = num;
+						pMin = dimPercMinTh;
 					}
 					else
 					{
-						num4 = 0f;
+						pMin = 0f;
 					}
 					// A Logic of 0 draws the normal curves. Any other value draws the inverted
 					// curves, so only 0 means normal.
@@ -127,36 +127,36 @@ namespace ProgramTool.Forms
 							// The arguments are passed in this order: off threshold, on threshold,
 							// output floor, then minimum threshold. Every draw method below takes
 							// the same order.
-							draw0to10vDimCurve(num2, num3, num4, num);
+							draw0to10vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.Mode == 1)
 						{
-							draw0to5vDimCurve(num2, num3, num4, num);
+							draw0to5vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.Mode == 4)
 						{
-							draw3in1DimCurve(num2, num3, num4, num);
+							draw3in1DimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.Mode == 6)
 						{
-							drawPWMDimCurve(num2, num3, num4, num);
+							drawPWMDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 					}
 					else if (DimmingModePar.Mode == 0)
 					{
-						draw0to10vNegativeDimCurve(num2, num3, num4, num);
+						draw0to10vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 1)
 					{
-						draw0to5vNegativeDimCurve(num2, num3, num4, num);
+						draw0to5vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 4)
 					{
-						draw3in1NegativeDimCurve(num2, num3, num4, num);
+						draw3in1NegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 6)
 					{
-						drawPWMNegativeDimCurve(num2, num3, num4, num);
+						drawPWMNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 				}
 				else if (FrmMain.sfWaySelected)
@@ -226,17 +226,17 @@ namespace ProgramTool.Forms
 					chart1.Series[1].Points.Clear();
 					chart1.Series[1].ChartType = SeriesChartType.Line;
 					chart1.Series[1].BorderWidth = 3;
-					float num5 = float.Parse(txtUseDimPercMinTh.Text);
-					float num6 = float.Parse(txtDimOffPercTh.Text);
-					float num7 = float.Parse(txtDimOnPercTh.Text);
-					float num8;
+					float dimPercMinTh = float.Parse(txtUseDimPercMinTh.Text);
+					float dimOffPercTh = float.Parse(txtDimOffPercTh.Text);
+					float dimOnPercTh = float.Parse(txtDimOnPercTh.Text);
+					float pMin;
 					if (chbDimOffEnable.CheckState != CheckState.Checked)
 					{
-						num8 = num5;
+						pMin = dimPercMinTh;
 					}
 					else
 					{
-						num8 = 0f;
+						pMin = 0f;
 					}
 					// A LogicSf of 0 draws the normal curves. Any other value draws the inverted
 					// curves.
@@ -244,36 +244,36 @@ namespace ProgramTool.Forms
 					{
 						if (DimmingModePar.ModeSf == 0)
 						{
-							draw0to10vDimCurve(num6, num7, num8, num5);
+							draw0to10vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSf == 1)
 						{
-							draw0to5vDimCurve(num6, num7, num8, num5);
+							draw0to5vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSf == 4)
 						{
-							draw3in1DimCurve(num6, num7, num8, num5);
+							draw3in1DimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSf == 6)
 						{
-							drawPWMDimCurve(num6, num7, num8, num5);
+							drawPWMDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 					}
 					else if (DimmingModePar.ModeSf == 0)
 					{
-						draw0to10vNegativeDimCurve(num6, num7, num8, num5);
+						draw0to10vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSf == 1)
 					{
-						draw0to5vNegativeDimCurve(num6, num7, num8, num5);
+						draw0to5vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSf == 4)
 					{
-						draw3in1NegativeDimCurve(num6, num7, num8, num5);
+						draw3in1NegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSf == 6)
 					{
-						drawPWMNegativeDimCurve(num6, num7, num8, num5);
+						drawPWMNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 				}
 				else if (FrmMain.scWaySelected)
@@ -342,17 +342,17 @@ namespace ProgramTool.Forms
 					chart1.Series[1].Points.Clear();
 					chart1.Series[1].ChartType = SeriesChartType.Line;
 					chart1.Series[1].BorderWidth = 3;
-					float num9 = float.Parse(txtUseDimPercMinTh.Text);
-					float num10 = float.Parse(txtDimOffPercTh.Text);
-					float num11 = float.Parse(txtDimOnPercTh.Text);
-					float num12;
+					float dimPercMinTh = float.Parse(txtUseDimPercMinTh.Text);
+					float dimOffPercTh = float.Parse(txtDimOffPercTh.Text);
+					float dimOnPercTh = float.Parse(txtDimOnPercTh.Text);
+					float pMin;
 					if (chbDimOffEnable.CheckState != CheckState.Checked)
 					{
-						num12 = num9;
+						pMin = dimPercMinTh;
 					}
 					else
 					{
-						num12 = 0f;
+						pMin = 0f;
 					}
 					// A LogicSc of 0 draws the normal curves. Any other value draws the inverted
 					// curves.
@@ -360,36 +360,36 @@ namespace ProgramTool.Forms
 					{
 						if (DimmingModePar.ModeSc == 0)
 						{
-							draw0to10vDimCurve(num10, num11, num12, num9);
+							draw0to10vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSc == 1)
 						{
-							draw0to5vDimCurve(num10, num11, num12, num9);
+							draw0to5vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSc == 4)
 						{
-							draw3in1DimCurve(num10, num11, num12, num9);
+							draw3in1DimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 						else if (DimmingModePar.ModeSc == 6)
 						{
-							drawPWMDimCurve(num10, num11, num12, num9);
+							drawPWMDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 						}
 					}
 					else if (DimmingModePar.ModeSc == 0)
 					{
-						draw0to10vNegativeDimCurve(num10, num11, num12, num9);
+						draw0to10vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSc == 1)
 					{
-						draw0to5vNegativeDimCurve(num10, num11, num12, num9);
+						draw0to5vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSc == 4)
 					{
-						draw3in1NegativeDimCurve(num10, num11, num12, num9);
+						draw3in1NegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.ModeSc == 6)
 					{
-						drawPWMNegativeDimCurve(num10, num11, num12, num9);
+						drawPWMNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 				}
 			}
@@ -458,54 +458,54 @@ namespace ProgramTool.Forms
 				chart1.Series[1].Points.Clear();
 				chart1.Series[1].ChartType = SeriesChartType.Line;
 				chart1.Series[1].BorderWidth = 3;
-				float num13 = float.Parse(txtUseDimPercMinTh.Text);
-				float num14 = float.Parse(txtDimOffPercTh.Text);
-				float num15 = float.Parse(txtDimOnPercTh.Text);
-				float num16;
+				float dimPercMinTh = float.Parse(txtUseDimPercMinTh.Text);
+				float dimOffPercTh = float.Parse(txtDimOffPercTh.Text);
+				float dimOnPercTh = float.Parse(txtDimOnPercTh.Text);
+				float pMin;
 				// The output floor is decided here in the same way as in the channel branches.
 				if (chbDimOffEnable.CheckState != CheckState.Checked)
 				{
-					num16 = num13;
+					pMin = dimPercMinTh;
 				}
 				else
 				{
-					num16 = 0f;
+					pMin = 0f;
 				}
 				// A Logic of 0 draws the normal curves. Any other value draws the inverted curves.
 				if (DimmingModePar.Logic == 0)
 				{
 					if (DimmingModePar.Mode == 0)
 					{
-						draw0to10vDimCurve(num14, num15, num16, num13);
+						draw0to10vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 1)
 					{
-						draw0to5vDimCurve(num14, num15, num16, num13);
+						draw0to5vDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 4)
 					{
-						draw3in1DimCurve(num14, num15, num16, num13);
+						draw3in1DimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 					else if (DimmingModePar.Mode == 6)
 					{
-						drawPWMDimCurve(num14, num15, num16, num13);
+						drawPWMDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 					}
 				}
 				else if (DimmingModePar.Mode == 0)
 				{
-					draw0to10vNegativeDimCurve(num14, num15, num16, num13);
+					draw0to10vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 				}
 				else if (DimmingModePar.Mode == 1)
 				{
-					draw0to5vNegativeDimCurve(num14, num15, num16, num13);
+					draw0to5vNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 				}
 				else if (DimmingModePar.Mode == 4)
 				{
-					draw3in1NegativeDimCurve(num14, num15, num16, num13);
+					draw3in1NegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 				}
 				else if (DimmingModePar.Mode == 6)
 				{
-					drawPWMNegativeDimCurve(num14, num15, num16, num13);
+					drawPWMNegativeDimCurve(dimOffPercTh, dimOnPercTh, pMin, dimPercMinTh);
 				}
 			}
 			// This runs on every path, including when no channel branch drew anything, so colours
