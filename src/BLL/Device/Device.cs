@@ -132,13 +132,13 @@ public class Device : IDevice
 				// data bytes plus a 2-byte CRC needs 68 bytes. The three-byte header form needs 69
 				// bytes.
 				byte[] data = new byte[69];
-				byte[] data2 = new byte[70];
+				byte[] longHeaderData = new byte[70];
 				ArrayList arrayList = new ArrayList();
 				if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
 				{
 					for (int i = 0; i < 70; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -173,9 +173,9 @@ public class Device : IDevice
 						array[num++] = 1;
 						Array.Copy(Data, l * 64, array, 3, 64);
 						num += 64;
-						ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-						array[num++] = (byte)modBusCrc2;
-						array[num++] = (byte)(modBusCrc2 >> 8);
+						ushort modBusCrc = CRC.GetModBusCrc(array, num);
+						array[num++] = (byte)modBusCrc;
+						array[num++] = (byte)(modBusCrc >> 8);
 						OutTime = 2000;
 						responseResult = SendAndWaitRetMsg(array, num);
 					}
@@ -187,9 +187,9 @@ public class Device : IDevice
 						array[num++] = 2;
 						Array.Copy(Data, m * 64, array, 3, 64);
 						num += 64;
-						ushort modBusCrc3 = CRC.GetModBusCrc(array, num);
-						array[num++] = (byte)modBusCrc3;
-						array[num++] = (byte)(modBusCrc3 >> 8);
+						ushort modBusCrc = CRC.GetModBusCrc(array, num);
+						array[num++] = (byte)modBusCrc;
+						array[num++] = (byte)(modBusCrc >> 8);
 						OutTime = 2000;
 						responseResult = SendAndWaitRetMsg(array, num);
 					}
@@ -203,9 +203,9 @@ public class Device : IDevice
 						array[num++] = (byte)(n * 64);
 						Array.Copy(Data, n * 64, array, 2, 64);
 						num += 64;
-						ushort modBusCrc4 = CRC.GetModBusCrc(array, num);
-						array[num++] = (byte)modBusCrc4;
-						array[num++] = (byte)(modBusCrc4 >> 8);
+						ushort modBusCrc = CRC.GetModBusCrc(array, num);
+						array[num++] = (byte)modBusCrc;
+						array[num++] = (byte)(modBusCrc >> 8);
 						OutTime = 2000;
 						responseResult = SendAndWaitRetMsg(array, num);
 					}
@@ -240,13 +240,13 @@ public class Device : IDevice
 				}
 				int num = 0;
 				byte[] data = new byte[69];
-				byte[] data2 = new byte[70];
+				byte[] longHeaderData = new byte[70];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < 70; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -277,9 +277,9 @@ public class Device : IDevice
 					array[num++] = (byte)RegOffset;
 					Array.Copy(Data, 0, array, 2, Len);
 					num += Len;
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 2000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -357,13 +357,13 @@ public class Device : IDevice
 				}
 				int num = 0;
 				byte[] data = new byte[68];
-				byte[] data2 = new byte[69];
+				byte[] longHeaderData = new byte[69];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < 69; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -394,9 +394,9 @@ public class Device : IDevice
 					array[num++] = (byte)RegOffset;
 					Array.Copy(Data, 0, array, 2, Len);
 					num += Len;
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 2000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -419,49 +419,49 @@ public class Device : IDevice
 	{
 		if (FrmStartInterface.productModeUiInterfaceSelect == 1)
 		{
-			byte[] array = new byte[128];
-			byte[] array2 = new byte[128];
-			Array.Copy(Data, 0, array, 0, 128);
-			Array.Copy(Data, 128, array2, 0, 128);
-			ResponseResult responseResult = Write_Driver_Factory_ROM(array);
+			byte[] factoryBlock1 = new byte[128];
+			byte[] userBlock1 = new byte[128];
+			Array.Copy(Data, 0, factoryBlock1, 0, 128);
+			Array.Copy(Data, 128, userBlock1, 0, 128);
+			ResponseResult responseResult = Write_Driver_Factory_ROM(factoryBlock1);
 			if (responseResult.Code != 0)
 			{
 				return responseResult;
 			}
-			responseResult = Write_Driver_User_ROM(array2);
-			byte[] array3 = new byte[128];
-			byte[] array4 = new byte[128];
-			Array.Copy(Data, 256, array3, 0, 128);
-			Array.Copy(Data, 384, array4, 0, 128);
-			responseResult = Write_Driver_Factory_ROM(array3);
+			responseResult = Write_Driver_User_ROM(userBlock1);
+			byte[] factoryBlock2 = new byte[128];
+			byte[] userBlock2 = new byte[128];
+			Array.Copy(Data, 256, factoryBlock2, 0, 128);
+			Array.Copy(Data, 384, userBlock2, 0, 128);
+			responseResult = Write_Driver_Factory_ROM(factoryBlock2);
 			if (responseResult.Code != 0)
 			{
 				return responseResult;
 			}
-			responseResult = Write_Driver_User_ROM(array4);
-			byte[] array5 = new byte[128];
-			byte[] array6 = new byte[128];
-			Array.Copy(Data, 512, array5, 0, 128);
-			Array.Copy(Data, 640, array6, 0, 128);
-			responseResult = Write_Driver_Factory_ROM(array5);
+			responseResult = Write_Driver_User_ROM(userBlock2);
+			byte[] factoryBlock3 = new byte[128];
+			byte[] userBlock3 = new byte[128];
+			Array.Copy(Data, 512, factoryBlock3, 0, 128);
+			Array.Copy(Data, 640, userBlock3, 0, 128);
+			responseResult = Write_Driver_Factory_ROM(factoryBlock3);
 			if (responseResult.Code != 0)
 			{
 				return responseResult;
 			}
-			responseResult = Write_Driver_User_ROM(array6);
+			responseResult = Write_Driver_User_ROM(userBlock3);
 			return responseResult;
 		}
-		byte[] array7 = new byte[128];
-		byte[] array8 = new byte[128];
-		Array.Copy(Data, 0, array7, 0, 128);
-		Array.Copy(Data, 128, array8, 0, 128);
-		ResponseResult responseResult2 = Write_Driver_Factory_ROM(array7);
-		if (responseResult2.Code != 0)
+		byte[] factoryBlock = new byte[128];
+		byte[] userBlock = new byte[128];
+		Array.Copy(Data, 0, factoryBlock, 0, 128);
+		Array.Copy(Data, 128, userBlock, 0, 128);
+		ResponseResult result = Write_Driver_Factory_ROM(factoryBlock);
+		if (result.Code != 0)
 		{
-			return responseResult2;
+			return result;
 		}
-		responseResult2 = Write_Driver_User_ROM(array8);
-		return responseResult2;
+		result = Write_Driver_User_ROM(userBlock);
+		return result;
 	}
 
 	/// <summary>
@@ -477,13 +477,13 @@ public class Device : IDevice
 			{
 				int num = 0;
 				byte[] data = new byte[69];
-				byte[] data2 = new byte[70];
+				byte[] longHeaderData = new byte[70];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < 70; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -512,9 +512,9 @@ public class Device : IDevice
 					array[num++] = 131;
 					array[num++] = (byte)Len;
 					array[num++] = (byte)RegOffset;
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 6000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -537,13 +537,13 @@ public class Device : IDevice
 			{
 				int num = 0;
 				byte[] data = new byte[69];
-				byte[] data2 = new byte[70];
+				byte[] longHeaderData = new byte[70];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < 70; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -572,9 +572,9 @@ public class Device : IDevice
 					array[num++] = 133;
 					array[num++] = (byte)Len;
 					array[num++] = (byte)RegOffset;
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 6000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -673,33 +673,33 @@ public class Device : IDevice
 			responseResult.Data = array;
 			return responseResult;
 		}
-		byte[] array2 = new byte[256];
-		ResponseResult responseResult2 = Read_Driver_Factory_ROM(0, 64);
-		if (responseResult2.Code != 0)
+		byte[] image = new byte[256];
+		ResponseResult result = Read_Driver_Factory_ROM(0, 64);
+		if (result.Code != 0)
 		{
-			return responseResult2;
+			return result;
 		}
-		Array.Copy(responseResult2.Data, 0, array2, 0, 64);
-		responseResult2 = Read_Driver_Factory_ROM(64, 64);
-		if (responseResult2.Code != 0)
+		Array.Copy(result.Data, 0, image, 0, 64);
+		result = Read_Driver_Factory_ROM(64, 64);
+		if (result.Code != 0)
 		{
-			return responseResult2;
+			return result;
 		}
-		Array.Copy(responseResult2.Data, 0, array2, 64, 64);
-		responseResult2 = Read_Driver_User_ROM(0, 64);
-		if (responseResult2.Code != 0)
+		Array.Copy(result.Data, 0, image, 64, 64);
+		result = Read_Driver_User_ROM(0, 64);
+		if (result.Code != 0)
 		{
-			return responseResult2;
+			return result;
 		}
-		Array.Copy(responseResult2.Data, 0, array2, 128, 64);
-		responseResult2 = Read_Driver_User_ROM(64, 64);
-		if (responseResult2.Code != 0)
+		Array.Copy(result.Data, 0, image, 128, 64);
+		result = Read_Driver_User_ROM(64, 64);
+		if (result.Code != 0)
 		{
-			return responseResult2;
+			return result;
 		}
-		Array.Copy(responseResult2.Data, 0, array2, 192, 64);
-		responseResult2.Data = array2;
-		return responseResult2;
+		Array.Copy(result.Data, 0, image, 192, 64);
+		result.Data = image;
+		return result;
 	}
 
 	/// <summary>
@@ -1032,25 +1032,25 @@ public class Device : IDevice
 	/// </summary>
 	public ResponseResult Write_ROM(byte[] Data)
 	{
-		byte[] array = new byte[1024];
-		byte[] array2 = new byte[9216];
-		Array.Copy(Data, 0, array, 0, 1024);
-		Array.Copy(Data, 1024, array2, 0, 9216);
-		ResponseResult responseResult = Write_Factory_ROM(array);
+		byte[] factoryData = new byte[1024];
+		byte[] userData = new byte[9216];
+		Array.Copy(Data, 0, factoryData, 0, 1024);
+		Array.Copy(Data, 1024, userData, 0, 9216);
+		ResponseResult responseResult = Write_Factory_ROM(factoryData);
 		if (responseResult.Code != 0)
 		{
 			return responseResult;
 		}
-		byte b = 0;
+		byte channelCount = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			if (((Data[129] >> i) & 1) == 0)
 			{
 				break;
 			}
-			b++;
+			channelCount++;
 		}
-		return Write_User_ROM(array2, b);
+		return Write_User_ROM(userData, channelCount);
 	}
 
 	/// <summary>
@@ -1065,13 +1065,13 @@ public class Device : IDevice
 			{
 				int num = 0;
 				byte[] data = new byte[70];
-				byte[] data2 = new byte[71];
+				byte[] longHeaderData = new byte[71];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < 71; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -1099,9 +1099,9 @@ public class Device : IDevice
 					array[num++] = 133;
 					array[num++] = (byte)Len;
 					array[num++] = (byte)RegOffset;
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 6000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -1217,176 +1217,176 @@ public class Device : IDevice
 	/// </summary>
 	public ResponseResult Read_ROM()
 	{
-		byte[] array = new byte[1024];
-		byte[] array2 = new byte[9216];
+		byte[] factoryData = new byte[1024];
+		byte[] userData = new byte[9216];
 		ResponseResult responseResult = Read_Factory_ROM(0, 8);
 		if (responseResult.Code != 0)
 		{
 			return responseResult;
 		}
-		Array.Copy(responseResult.Data, 0, array, 0, 8);
+		Array.Copy(responseResult.Data, 0, factoryData, 0, 8);
 		responseResult = Read_Factory_ROM(64, 6);
 		if (responseResult.Code != 0)
 		{
 			return responseResult;
 		}
-		Array.Copy(responseResult.Data, 0, array, 64, 6);
+		Array.Copy(responseResult.Data, 0, factoryData, 64, 6);
 		responseResult = Read_Factory_ROM(128, 6);
 		if (responseResult.Code != 0)
 		{
 			return responseResult;
 		}
-		Array.Copy(responseResult.Data, 0, array, 128, 6);
+		Array.Copy(responseResult.Data, 0, factoryData, 128, 6);
 		responseResult = Read_Factory_ROM(192, 32);
 		if (responseResult.Code != 0)
 		{
 			return responseResult;
 		}
-		Array.Copy(responseResult.Data, 0, array, 192, 32);
-		byte b = 0;
+		Array.Copy(responseResult.Data, 0, factoryData, 192, 32);
+		byte channelCount = 0;
 		for (int i = 0; i < 8; i++)
 		{
-			if (((array[129] >> i) & 1) == 0)
+			if (((factoryData[129] >> i) & 1) == 0)
 			{
 				break;
 			}
-			b++;
+			channelCount++;
 		}
 		if (FrmStartInterface.productModeUiInterfaceSelect == 1)
 		{
-			for (byte b2 = 0; b2 < b; b2++)
+			for (byte channel = 0; channel < channelCount; channel++)
 			{
-				responseResult = Read_User_ROM(b2 * 64, 64);
+				responseResult = Read_User_ROM(channel * 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, b2 * 64, 64);
-				responseResult = Read_User_ROM(512 + b2 * 64, 64);
+				Array.Copy(responseResult.Data, 0, userData, channel * 64, 64);
+				responseResult = Read_User_ROM(512 + channel * 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 512 + b2 * 64, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024, 64);
+				Array.Copy(responseResult.Data, 0, userData, 512 + channel * 64, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 64, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 64, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 128, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 64, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 128, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 128, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 192, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 128, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 192, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 192, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 256, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 192, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 256, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 256, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 320, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 256, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 320, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 320, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 384, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 320, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 384, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 384, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 448, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 384, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 448, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 448, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 512, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 448, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 512, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 512, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 576, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 512, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 576, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 576, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 640, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 576, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 640, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 640, 64);
-				responseResult = Read_User_ROM(1024 + b2 * 1024 + 704, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 640, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 704, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b2 * 1024 + 704, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 704, 64);
 			}
 		}
 		else
 		{
-			for (byte b3 = 0; b3 < b; b3++)
+			for (byte channel = 0; channel < channelCount; channel++)
 			{
-				responseResult = Read_User_ROM(b3 * 64, 64);
+				responseResult = Read_User_ROM(channel * 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, b3 * 64, 64);
-				responseResult = Read_User_ROM(512 + b3 * 64, 64);
+				Array.Copy(responseResult.Data, 0, userData, channel * 64, 64);
+				responseResult = Read_User_ROM(512 + channel * 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 512 + b3 * 64, 64);
-				responseResult = Read_User_ROM(1024 + b3 * 1024, 64);
+				Array.Copy(responseResult.Data, 0, userData, 512 + channel * 64, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b3 * 1024, 64);
-				responseResult = Read_User_ROM(1024 + b3 * 1024 + 64, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 64, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b3 * 1024 + 64, 64);
-				responseResult = Read_User_ROM(1024 + b3 * 1024 + 128, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 64, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 128, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b3 * 1024 + 128, 64);
-				responseResult = Read_User_ROM(1024 + b3 * 1024 + 192, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 128, 64);
+				responseResult = Read_User_ROM(1024 + channel * 1024 + 192, 64);
 				if (responseResult.Code != 0)
 				{
 					return responseResult;
 				}
-				Array.Copy(responseResult.Data, 0, array2, 1024 + b3 * 1024 + 192, 64);
+				Array.Copy(responseResult.Data, 0, userData, 1024 + channel * 1024 + 192, 64);
 			}
 		}
 		responseResult.Data = new byte[10240];
-		Array.Copy(array, 0, responseResult.Data, 0, 1024);
-		Array.Copy(array2, 0, responseResult.Data, 1024, 9216);
+		Array.Copy(factoryData, 0, responseResult.Data, 0, 1024);
+		Array.Copy(userData, 0, responseResult.Data, 1024, 9216);
 		return responseResult;
 	}
 
@@ -1427,13 +1427,13 @@ public class Device : IDevice
 			{
 				int num = 0;
 				byte[] data = new byte[Len + 4 + 2];
-				byte[] data2 = new byte[Len + 4 + 3];
+				byte[] longHeaderData = new byte[Len + 4 + 3];
 				ArrayList arrayList = new ArrayList();
 				if (FrmStartInterface.productModeUiInterfaceSelect == 1u)
 				{
 					for (int i = 0; i < Len + 4 + 3; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -1464,9 +1464,9 @@ public class Device : IDevice
 						array[num++] = (byte)Len;
 						array[num++] = (byte)RegOffset;
 						array[num++] = 1;
-						ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-						array[num++] = (byte)modBusCrc2;
-						array[num++] = (byte)(modBusCrc2 >> 8);
+						ushort modBusCrc = CRC.GetModBusCrc(array, num);
+						array[num++] = (byte)modBusCrc;
+						array[num++] = (byte)(modBusCrc >> 8);
 						OutTime = 6000;
 						responseResult = SendAndWaitRetMsg(array, num);
 					}
@@ -1476,9 +1476,9 @@ public class Device : IDevice
 						array[num++] = (byte)Len;
 						array[num++] = (byte)RegOffset;
 						array[num++] = 2;
-						ushort modBusCrc3 = CRC.GetModBusCrc(array, num);
-						array[num++] = (byte)modBusCrc3;
-						array[num++] = (byte)(modBusCrc3 >> 8);
+						ushort modBusCrc = CRC.GetModBusCrc(array, num);
+						array[num++] = (byte)modBusCrc;
+						array[num++] = (byte)(modBusCrc >> 8);
 						OutTime = 6000;
 						responseResult = SendAndWaitRetMsg(array, num);
 					}
@@ -1488,9 +1488,9 @@ public class Device : IDevice
 					array[num++] = 129;
 					array[num++] = (byte)Len;
 					array[num++] = (byte)RegOffset;
-					ushort modBusCrc4 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc4;
-					array[num++] = (byte)(modBusCrc4 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 6000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -1518,13 +1518,13 @@ public class Device : IDevice
 			{
 				int num = 0;
 				byte[] data = new byte[datain.Length + 4];
-				byte[] data2 = new byte[datain.Length + 5];
+				byte[] longHeaderData = new byte[datain.Length + 5];
 				ArrayList arrayList = new ArrayList();
 				if (RegOffset > 255)
 				{
 					for (int i = 0; i < datain.Length + 5; i++)
 					{
-						arrayList.Add(data2[i]);
+						arrayList.Add(longHeaderData[i]);
 					}
 				}
 				else
@@ -1555,9 +1555,9 @@ public class Device : IDevice
 					array[num++] = (byte)RegOffset;
 					array[num++] = datain[0];
 					array[num++] = datain[1];
-					ushort modBusCrc2 = CRC.GetModBusCrc(array, num);
-					array[num++] = (byte)modBusCrc2;
-					array[num++] = (byte)(modBusCrc2 >> 8);
+					ushort modBusCrc = CRC.GetModBusCrc(array, num);
+					array[num++] = (byte)modBusCrc;
+					array[num++] = (byte)(modBusCrc >> 8);
 					OutTime = 6000;
 					responseResult = SendAndWaitRetMsg(array, num);
 				}
@@ -1644,11 +1644,11 @@ public class Device : IDevice
 				array[5 + num] = (byte)cRC;
 				ArrayList arrayList = new ArrayList();
 				arrayList = Escape0x7e(array);
-				byte[] array2 = new byte[arrayList.Count + 2];
-				array2[0] = 126;
-				Array.Copy(arrayList.ToArray(), 0, array2, 1, arrayList.Count);
-				array2[arrayList.Count + 1] = 126;
-				responseResult = SendAndWaitRetMsg(array2, array2.Length);
+				byte[] frame = new byte[arrayList.Count + 2];
+				frame[0] = 126;
+				Array.Copy(arrayList.ToArray(), 0, frame, 1, arrayList.Count);
+				frame[arrayList.Count + 1] = 126;
+				responseResult = SendAndWaitRetMsg(frame, frame.Length);
 				return responseResult;
 			}
 			catch (Exception ex)
@@ -1684,11 +1684,11 @@ public class Device : IDevice
 				array[Data.Length + 5] = (byte)cRC;
 				ArrayList arrayList = new ArrayList();
 				arrayList = Escape0x7e(array);
-				byte[] array2 = new byte[arrayList.Count + 2];
-				array2[0] = 126;
-				Array.Copy(arrayList.ToArray(), 0, array2, 1, arrayList.Count);
-				array2[arrayList.Count + 1] = 126;
-				responseResult = SendAndWaitRetMsg(array2, array2.Length);
+				byte[] frame = new byte[arrayList.Count + 2];
+				frame[0] = 126;
+				Array.Copy(arrayList.ToArray(), 0, frame, 1, arrayList.Count);
+				frame[arrayList.Count + 1] = 126;
+				responseResult = SendAndWaitRetMsg(frame, frame.Length);
 				return responseResult;
 			}
 			catch (Exception ex)
@@ -1709,9 +1709,9 @@ public class Device : IDevice
 	private ResponseResult SendAndWaitRetMsg(byte[] Data, int Len)
 	{
 		int num = 0;
-		int num2 = 0;
-		int num3 = 0;
-		int num5 = 0;
+		int startMillisecond = 0;
+		int elapsed = 0;
+		int passes = 0;
 		ResponseResult responseResult = new ResponseResult();
 		if (SerialPort == null || !SerialPort.IsOpen)
 		{
@@ -1729,7 +1729,7 @@ public class Device : IDevice
 		// Only the millisecond part of the clock is kept. Elapsed time is worked out modulo one
 		// second: if the start is 900 and now is 100, elapsed is 1000 + 100 - 900 = 200. A wait
 		// longer than about one second cannot be measured this way.
-		num2 = DateTime.Now.Millisecond;
+		startMillisecond = DateTime.Now.Millisecond;
 		while (true)
 		{
 			int bytesToRead = SerialPort.BytesToRead;
@@ -1739,31 +1739,31 @@ public class Device : IDevice
 				num += bytesToRead;
 				// During a download, replies are flag-framed (0x7E ... 0x7E) rather than checked
 				// with Modbus CRC. The opening flag is looked for only in the first five bytes. If
-				// none is found, num4 stays 0.
+				// none is found, flagIndex stays 0.
 				if (BinFileDowning)
 				{
-					int num4 = 0;
+					int flagIndex = 0;
 					for (int j = 0; j < 5; j++)
 					{
 						if (RxBuff[j] == 126)
 						{
-							num4 = j;
+							flagIndex = j;
 							break;
 						}
 					}
-					if (RxBuff[num4] == 126 || (RxBuff[num4] == 0 && RxBuff[num4 + 1] == dargetID))
+					if (RxBuff[flagIndex] == 126 || (RxBuff[flagIndex] == 0 && RxBuff[flagIndex + 1] == dargetID))
 					{
 						// Scans for the closing 0x7E, then removes escaping from the bytes between
 						// the flags. The step code in byte 1 picks the message. An unknown code
 						// does not return, so the loop keeps polling until the timeout.
-						for (int k = num4 + 1; k < RxBuff.Length; k++)
+						for (int k = flagIndex + 1; k < RxBuff.Length; k++)
 						{
 							if (RxBuff[k] != 126)
 							{
 								continue;
 							}
 							responseResult.Data = new byte[k - 1];
-							Array.Copy(RxBuff, num4 + 1, responseResult.Data, 0, k - 1);
+							Array.Copy(RxBuff, flagIndex + 1, responseResult.Data, 0, k - 1);
 							ArrayList arrayList = new ArrayList();
 							arrayList = Reduction0X7E(responseResult.Data);
 							responseResult.Data = new byte[arrayList.Count];
@@ -1863,17 +1863,17 @@ public class Device : IDevice
 				}
 			}
 			int millisecond = DateTime.Now.Millisecond;
-			if (millisecond > num2)
+			if (millisecond > startMillisecond)
 			{
-				num3 = millisecond - num2;
+				elapsed = millisecond - startMillisecond;
 			}
-			else if (millisecond < num2)
+			else if (millisecond < startMillisecond)
 			{
-				num3 = 1000 + millisecond - num2;
+				elapsed = 1000 + millisecond - startMillisecond;
 			}
 			// The loop also ends after about 600 passes of the 5 ms sleep, roughly three seconds
 			// plus read time, whatever OutTime says.
-			if (num3 > OutTime || num5++ > 600)
+			if (elapsed > OutTime || passes++ > 600)
 			{
 				responseResult.Code = RetCode.fail;
 				responseResult.Message = "通信超时";
@@ -1967,8 +1967,8 @@ public class Device : IDevice
 			// byte, byte 1 is 1 and the trailing Modbus CRC matches.
 			if ((RxBuff[0] & 7) == 7 && num > 1)
 			{
-				int num6 = CRC.GetModBusCrc(RxBuff, num - 2);
-				if (RxBuff[0] == Data[0] && RxBuff[1] == 1 && (byte)num6 == RxBuff[num - 2] && (byte)(num6 >> 8) == RxBuff[num - 1])
+				int modBusCrc = CRC.GetModBusCrc(RxBuff, num - 2);
+				if (RxBuff[0] == Data[0] && RxBuff[1] == 1 && (byte)modBusCrc == RxBuff[num - 2] && (byte)(modBusCrc >> 8) == RxBuff[num - 1])
 				{
 					responseResult.Code = RetCode.success;
 					responseResult.Message = "连接成功";
@@ -2008,9 +2008,9 @@ public class Device : IDevice
 			{
 				list.Add((byte)0);
 				list[j] = (byte)125;
-				for (int num2 = list.Count - 1; num2 > j + 1; num2--)
+				for (int num = list.Count - 1; num > j + 1; num--)
 				{
-					list[num2] = list[num2 - 1];
+					list[num] = list[num - 1];
 				}
 				list[j + 1] = (byte)94;
 				j++;
