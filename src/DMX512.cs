@@ -302,8 +302,8 @@ namespace ProgramTool
                 // The trackbar's Maximum is 255, so Convert.ToByte cannot overflow here.
                 byte luminance_dec = Convert.ToByte(trbDimmingValue.Value);
                 string luminance_hex_string = luminance_dec.ToString("X2");
-                byte[] string5 = OrderToSetLuminance(luminance_hex_string);
-                sp.SendData(string5);
+                byte[] order = OrderToSetLuminance(luminance_hex_string);
+                sp.SendData(order);
             }
 
         }
@@ -713,9 +713,9 @@ namespace ProgramTool
         private void send_data(byte[] buff, int length)
         {
 
-            byte[] string1 = new byte[ppp_length_count(buff, length) + 4];
-            int counter = ppp_encode(string1, buff, length);
-            sp.SendData(string1, counter);
+            byte[] encoded = new byte[ppp_length_count(buff, length) + 4];
+            int counter = ppp_encode(encoded, buff, length);
+            sp.SendData(encoded, counter);
         }
 
 
@@ -759,8 +759,8 @@ namespace ProgramTool
             }
             else
             {
-                byte[] string1 = OrderToReadParameters();
-                sp.SendData(string1);
+                byte[] order = OrderToReadParameters();
+                sp.SendData(order);
                 // Blocks the UI thread for 100 ms after sending the read request.
                 Thread.Sleep(100);
             }
@@ -802,8 +802,8 @@ namespace ProgramTool
                 }
                 byte luminance_dec = Convert.ToByte(DimmingValue.Value);
                 string luminance_hex_string = luminance_dec.ToString("X2");
-                byte[] string5 = OrderToSetLuminance(luminance_hex_string);
-                sp.SendData(string5);
+                byte[] order = OrderToSetLuminance(luminance_hex_string);
+                sp.SendData(order);
             }
         }
         /// <summary>
@@ -987,8 +987,8 @@ namespace ProgramTool
                 byte minOutputValue = Convert.ToByte(Min_OutputValue.Value);
                 string hex_minOutputValue = minOutputValue.ToString("X2");
                 string formattedData = hex_linerSateValue + hex_powerOnLevelValue + hex_lossOfDataLevelValue + hex_minOutputValue;
-                byte[] string2 = OrderToWriteParameters(formattedData);
-                sp.SendData(string2);
+                byte[] order = OrderToWriteParameters(formattedData);
+                sp.SendData(order);
             }
         }
 
@@ -1016,8 +1016,8 @@ namespace ProgramTool
             }
             else
             {
-                byte[] string3 = OrderToReadAddr();
-                sp.SendData(string3);
+                byte[] order = OrderToReadAddr();
+                sp.SendData(order);
             }
         }
 
@@ -1043,13 +1043,13 @@ namespace ProgramTool
             }
             else
             {
-                int hex2;
-                hex2 = (int)DMX512AddressValue.Value;
+                int address;
+                address = (int)DMX512AddressValue.Value;
                 // "X4" always gives four digits, which OrderToWriteAddr requires. For example, 512
                 // gives "0200".
-                string hexString2 = hex2.ToString("X4");
-                byte[] string4 = OrderToWriteAddr(hexString2);
-                sp.SendData(string4);
+                string addressHex = address.ToString("X4");
+                byte[] order = OrderToWriteAddr(addressHex);
+                sp.SendData(order);
             }
         }
 
