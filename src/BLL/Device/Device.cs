@@ -1642,8 +1642,7 @@ public class Device : IDevice
 				ushort cRC = CRC.GetCRC16(array, 4 + num);
 				array[4 + num] = (byte)(cRC >> 8);
 				array[5 + num] = (byte)cRC;
-				ArrayList arrayList = new ArrayList();
-				arrayList = Escape0x7e(array);
+				ArrayList arrayList = Escape0x7e(array);
 				byte[] frame = new byte[arrayList.Count + 2];
 				frame[0] = 126;
 				Array.Copy(arrayList.ToArray(), 0, frame, 1, arrayList.Count);
@@ -1682,8 +1681,7 @@ public class Device : IDevice
 				ushort cRC = CRC.GetCRC16(array, 4 + Data.Length);
 				array[Data.Length + 4] = (byte)(cRC >> 8);
 				array[Data.Length + 5] = (byte)cRC;
-				ArrayList arrayList = new ArrayList();
-				arrayList = Escape0x7e(array);
+				ArrayList arrayList = Escape0x7e(array);
 				byte[] frame = new byte[arrayList.Count + 2];
 				frame[0] = 126;
 				Array.Copy(arrayList.ToArray(), 0, frame, 1, arrayList.Count);
@@ -1764,8 +1762,7 @@ public class Device : IDevice
 							}
 							responseResult.Data = new byte[k - 1];
 							Array.Copy(RxBuff, flagIndex + 1, responseResult.Data, 0, k - 1);
-							ArrayList arrayList = new ArrayList();
-							arrayList = Reduction0X7E(responseResult.Data);
+							ArrayList arrayList = Reduction0X7E(responseResult.Data);
 							responseResult.Data = new byte[arrayList.Count];
 							Array.Copy(arrayList.ToArray(), 0, responseResult.Data, 0, arrayList.Count);
 							switch (responseResult.Data[1])
