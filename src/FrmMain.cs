@@ -312,16 +312,14 @@ namespace ProgramTool
             }));
 
             SetLanguage();
-            // The start interface is shown as a modal dialog twice, once before the worker thread
-            // starts and once after. Each call runs the full mode selection and reapplies the
-            // single-channel or three-channel layout.
+            // The start interface is shown as a modal dialog once, before the worker thread starts.
+            // It runs the mode selection and applies the single-channel or three-channel layout.
             startInterface();
             // The worker runs as a background thread, so it does not keep the process alive after
             // the main form closes.
             Thread deviceInfo = new Thread(MainThreadService); //独立线程负责主要的业务层 currentData
             deviceInfo.IsBackground = true;//守护线程
             deviceInfo.Start();
-            startInterface();
 
             ProductManager.GetProductData();
             ProductManager.PopulateComboBox_SID(chbNSeries, "Series");

@@ -23,6 +23,7 @@ namespace ProgramTool.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Ui.Start();
+                Assert.Single(Ui.LayoutDialogs);
                 Assert.Equal(new[] { "DL-A", "DL-B", "DL-C3", "DL-D3" }, Ui.Field<ComboBox>(main, "chbNSeries").Items.Cast<object>().Select(o => o.ToString()));
                 Choose(main, "DL-A", "60W-1050mA");
                 Assert.Equal("DL-60W-1050mA-A", Text(main, "txtDriverType"));

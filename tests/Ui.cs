@@ -20,6 +20,8 @@ namespace ProgramTool.Tests
         /// <summary>The file that an open or save dialog chooses.</summary>
         public static string FileName;
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The layout dialogs answered in this run.</summary>
+        public static readonly HashSet<Form> LayoutDialogs = new HashSet<Form>();
         /// <summary>Answers a model dialog (FrmAddModel, FrmDelModel, FrmUpdateModel) that the test opens.</summary>
         public static Action<Form> ModelDialog;
         static readonly string Source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src"));
@@ -50,6 +52,7 @@ namespace ProgramTool.Tests
             });
             Layout = layout;
             Messages.Clear();
+            LayoutDialogs.Clear();
             ModelDialog = null;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -63,6 +66,7 @@ namespace ProgramTool.Tests
             {
                 if (form is FrmStartInterface)
                 {
+                    LayoutDialogs.Add(form);
                     form.Controls.OfType<Button>().ElementAt((int)Layout).PerformClick();
                 }
                 else if (form.GetType().FullName.Contains("DialogForm"))
