@@ -208,11 +208,17 @@ internal class SerialPortModule : IDisposable
     public void OnTimedEvent(object source, ElapsedEventArgs e)
     {
         timer.Stop(); // 停止计时器
-        // The callback gets the shared buffer and a count. Copy the first count bytes before
-        // returning, because the counter is reset right after and later bytes overwrite the
-        // buffer.
-        BufferReceivedCallback.Invoke(this.rx_buf, this.rx_counter);
-        this.rx_counter = 0;
+        // The frame is taken and the counter reset under the buffer's lock, so a byte that
+        // arrives meanwhile starts the next frame. The callback gets that copy and its count.
+        byte[] frame;
+        int count;
+        lock (this.rx_buf)
+        {
+            frame = (byte[])this.rx_buf.Clone();
+            count = this.rx_counter;
+            this.rx_counter = 0;
+        }
+        BufferReceivedCallback.Invoke(frame, count);
     }
     // 动态设置计时器间隔和重新开始计时的方法
     public void RestartTimer(int newIntervalInMilliseconds)
@@ -237,6 +243,9 @@ internal class SerialPortModule : IDisposable
         timer.AutoReset = false;
 
         byte[] buffer = new byte[1];
+        // A Read that waits longer than this throws, so the loop sees a closed port even where
+        // Close does not interrupt the Read.
+        this.serialPort.ReadTimeout = 100;
 
         // The loop ends only when the port reports closed. A Read interrupted by Close throws, is
         // logged, and the next check exits.
@@ -259,9 +268,12 @@ internal class SerialPortModule : IDisposable
 
                     // Bytes past the 10240-byte buffer are dropped, but they still restart the
                     // timer. An overlong frame is therefore cut to its first 10240 bytes.
-                    if (this.rx_counter < this.rx_buf.Length)
+                    lock (this.rx_buf)
                     {
-                        this.rx_buf[this.rx_counter++] = buffer[0];
+                        if (this.rx_counter < this.rx_buf.Length)
+                        {
+                            this.rx_buf[this.rx_counter++] = buffer[0];
+                        }
                     }
                 }
                 else if (bytesRead > 1)
@@ -273,6 +285,10 @@ internal class SerialPortModule : IDisposable
                     Console.WriteLine("read error");
                 }
             }
+            catch (TimeoutException)
+            {
+                // Nothing arrived; the loop checks the port again.
+            }
             catch (Exception ex)
             {
 
@@ -280,14 +296,10 @@ internal class SerialPortModule : IDisposable
 
 
             }
-            finally
-            {
-                // The stop event is set after every loop pass, not only at exit. ClosePort's wait
-                // returns once any pass has finished.
-                this.receiveThreadStopped.Set();
-            }
 
         }
+        // The stop event is set once the loop has ended, so ClosePort's wait returns only then.
+        this.receiveThreadStopped.Set();
     }
 
     private string ReceiveResponse()
@@ -303,7 +315,8 @@ internal class SerialPortModule : IDisposable
         byte[] response = new byte[1024];
         int offset = 0;
 
-        // Reading gives up after 10 timeouts in a row. Any successful read resets the count.
+        // Reading gives up after 10 timeouts or empty checks in a row. Any successful read resets
+        // the count.
         serialPort.ReadTimeout = 100;
         int maxRetries = 10;
         int retryCount = 0;
@@ -332,6 +345,7 @@ internal class SerialPortModule : IDisposable
                     else
                     {
                         Thread.Sleep(50);
+                        retryCount++;
                     }
                 }
                 catch (TimeoutException)

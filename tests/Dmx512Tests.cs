@@ -20,9 +20,7 @@ namespace ProgramTool.Tests
                     Assert.Equal(Port, Ui.Field<ComboBox>(window, "cboPort").SelectedItem);
                     Ui.Pump(300);
                     body(window, device);
-                    // Closing the window ends the process; its port is closed instead, after an
-                    // exchange, since closing waits for a pass of the window's receive loop.
-                    Click(window, "btnReadAddress");
+                    // Closing the window ends the process; its port is closed instead.
                     Ui.Field<object>(window, "sp").GetType().GetMethod("ClosePort").Invoke(Ui.Field<object>(window, "sp"), null);
                 });
             }
@@ -52,8 +50,6 @@ namespace ProgramTool.Tests
 
                 Click(window, "btnPS");
                 Number(window, "Min_OutputValue").Value = 0;
-                // Under Mono the closed port's receive loop takes the first reply after a switch.
-                Click(window, "btnReadSettings");
                 Click(window, "btnReadSettings");
                 Assert.True(Ui.Field<RadioButton>(window, "rdoLinearDimmingCurve").Checked);
                 Assert.Equal(7, Number(window, "Min_OutputValue").Value);
