@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using ProgramTool.BLL;
+using ProgramTool.BLL.Device;
 using ProgramTool.Forms;
 using Xunit;
 
@@ -26,6 +28,9 @@ namespace ProgramTool.Tests
             return main;
         }
 
+        static ProgramDeviceManager Manager(FrmMain main)
+            => (ProgramDeviceManager)typeof(FrmMain).GetProperty("ProgramDeviceManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(main);
+
         internal static void Close(FrmMain main)
         {
             main.commontspbtnDisconnect_Click();
@@ -36,7 +41,7 @@ namespace ProgramTool.Tests
         public void ReadOnlineShowsTheDriversProduct()
         {
             Ui.ResetData();
-            using (new Programmer(7))
+            using (var device = new Programmer(7))
             {
                 Ui.Run(() =>
                 {
@@ -45,6 +50,8 @@ namespace ProgramTool.Tests
                     Assert.Equal("DL-A", Ui.Field<ComboBox>(main, "chbNSeries").Text);
                     Assert.Equal("40W-700mA", Ui.Field<ComboBox>(main, "chbNType").Text);
                     Assert.Equal("0.7", StartupTests.Text(Ui.Field<FrmOutputCurrent>(main, "FrmOutputCurrent"), "txtDefaultOutputCurrent"));
+                    // Factory bytes above 255 are asked for with both offset bytes.
+                    Assert.Equal(device.Memory("fac").Skip(256).Take(64), Manager(main).Read_DriverFac_ROM(256, 64).Data);
                     Close(main);
                 });
             }
@@ -232,6 +239,8 @@ namespace ProgramTool.Tests
                 FrmMain main = Ui.Start();
                 main.commontspbtnWrite_Click();
                 Assert.Contains(Ui.Messages, m => m.Contains((string)Global.GlobalLanguageHashtable["msgdriveroffline"]));
+                // The channel flags' read fails rather than throws.
+                Assert.Equal(RetCode.fail, Manager(main).readThreeChannelDataFlag().Code);
                 main.Close();
             });
         }

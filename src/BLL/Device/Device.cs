@@ -1088,6 +1088,7 @@ public class Device : IDevice
 					array[num++] = 197;
 					array[num++] = (byte)Len;
 					array[num++] = (byte)RegOffset;
+					array[num++] = (byte)(RegOffset >> 8);
 					ushort modBusCrc = CRC.GetModBusCrc(array, num);
 					array[num++] = (byte)modBusCrc;
 					array[num++] = (byte)(modBusCrc >> 8);
@@ -1392,8 +1393,8 @@ public class Device : IDevice
 
 	/// <summary>
 	/// Reads 8 bytes at offset 47 of each of the user blocks at 1024 to 8192 and keeps the first
-	/// byte of each. Only the last read's code is checked. The eight flag bytes overwrite the start
-	/// of that read's data.
+	/// byte of each. The first failed read is returned as is. The eight flag bytes overwrite the
+	/// start of the last read's data.
 	/// </summary>
 	public ResponseResult readThreeChannelDataFlag()
 	{
@@ -1402,11 +1403,11 @@ public class Device : IDevice
 		for (int i = 1; i < 9; i++)
 		{
 			responseResult = Read_User_ROM(i * 1024 + 47, 8);
+			if (responseResult.Code != 0)
+			{
+				return responseResult;
+			}
 			array[i - 1] = responseResult.Data[0];
-		}
-		if (responseResult.Code != 0)
-		{
-			return responseResult;
 		}
 		Array.Copy(array, 0, responseResult.Data, 0, 8);
 		return responseResult;
@@ -1751,10 +1752,11 @@ public class Device : IDevice
 					}
 					if (RxBuff[flagIndex] == 126 || (RxBuff[flagIndex] == 0 && RxBuff[flagIndex + 1] == dargetID))
 					{
-						// Scans for the closing 0x7E, then removes escaping from the bytes between
-						// the flags. The step code in byte 1 picks the message. An unknown code
-						// does not return, so the loop keeps polling until the timeout.
-						for (int k = flagIndex + 1; k < RxBuff.Length; k++)
+						// Scans the bytes received so far for the closing 0x7E, then removes
+						// escaping from the bytes between the flags. The step code in byte 1 picks
+						// the message. An unknown code does not return, so the loop keeps polling
+						// until the timeout.
+						for (int k = flagIndex + 1; k < num; k++)
 						{
 							if (RxBuff[k] != 126)
 							{
